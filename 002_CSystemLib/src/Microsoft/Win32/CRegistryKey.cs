@@ -1,0 +1,35 @@
+using Microsoft.Win32;
+using System;
+using System.IO;
+
+namespace CSystemLib.Microsoft.Win32
+{
+    public class CRegistryKey
+    {
+        /// <summary>
+        /// Nothing happens when the file is missing; the value name is the file name with
+        /// extension, so two files with the same name share one entry.
+        /// </summary>
+        public static void BootStartUp(string R_startPath, bool bOpen)
+        {
+            if (File.Exists(R_startPath) == false) return;
+            String fileName = new System.IO.FileInfo(R_startPath).Name;
+            // Uses the current user's Run key, so no elevation is needed.
+            RegistryKey couldStartUp = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+            if (couldStartUp == null)
+            {
+                couldStartUp = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
+            }
+            if (bOpen)
+            {
+                couldStartUp.SetValue(fileName, R_startPath);
+            }
+            else
+            {
+                // false means removing an absent entry is not an error.
+                couldStartUp.DeleteValue(fileName, false);
+            }
+            couldStartUp.Close();
+        }
+    }
+}

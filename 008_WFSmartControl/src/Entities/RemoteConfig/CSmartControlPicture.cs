@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+
+namespace WFSmartControl.Entities.RemoteConfig
+{
+    public class CSmartControlPicture
+    {
+        /// <summary>
+        /// JsonExtensionData collects every JSON property, so any keys round-trip without typed
+        /// members.
+        /// </summary>
+        [JsonExtensionData]
+        public Dictionary<string, JToken> fields { get; set; } = new Dictionary<string, JToken>();
+    }
+}
