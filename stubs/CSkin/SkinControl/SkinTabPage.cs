@@ -1,0 +1,10 @@
+// Stand-in for the CSkin WinForms skin library (a third-party library that no registry here serves):
+// SkinTabPage is a plain TabPage.
+using System.Windows.Forms;
+
+namespace CCWin.SkinControl
+{
+    public class SkinTabPage : TabPage
+    {
+    }
+}
