@@ -421,7 +421,7 @@ namespace WFSmartControl.RemoteControl
                     CILogger.Logger.LogError(LOG_TAG, ex.ToString());
                 }
             }
-            if (false == ws.IsConnected)
+            if (ws.ReadyState != WebSocketState.Open)
             {
                 if (null != CILogger.Logger)
                 {
@@ -455,7 +455,7 @@ namespace WFSmartControl.RemoteControl
             {
                 return false;
             }
-            if (ws.IsConnected)
+            if (ws.ReadyState == WebSocketState.Open)
             {
                 return true;
             }

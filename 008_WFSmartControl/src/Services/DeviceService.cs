@@ -8,11 +8,10 @@ using Newtonsoft.Json;
 using WFSmartControl.Entities.RemoteConfig;
 using WFSmartControl.SmartControlSetting;
 using CSDDCHelperLib.VCPCodeCmd;
-using CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd;
+using static CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd;
 using CSDDCHelperAPILib;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
 using WFSmartControl.SmartControlUI;
-using WFSmartControl.Utils;
 using WFSmartControl.RemoteControl;
 using CToolClassLib.Sys;
 using CToolClassLib.App;
@@ -91,7 +90,7 @@ namespace WFSmartControl.Services
             if (localPic.ResolutionNotifier != ResolutionNotifier)
             {
                 localPic.ResolutionNotifier = ResolutionNotifier;
-                WinformUIService.Picture.ResolutionmCheckBox_ResolutionNotifierUIIni();
+                WinformUIService.Picture.ResolutionmCheckBox_ResolutionNotifierUIIni(true);
                 Thread.Sleep(iDelayFun);
             }
             // The resolution is changed only when the request names one, and it is passed on as
@@ -100,7 +99,7 @@ namespace WFSmartControl.Services
             {
                 var Resolution = SmartControlHelper.GetField<string>(fields, "Resolution");
                 WinformUIService.Picture.ChangeResolution(Resolution);
-                WinformUIService.Picture.ResolutionmComboBox__ResolutionIni();
+                WinformUIService.Picture.ResolutionmComboBox__ResolutionIni(true);
                 // A longer wait than iDelayFun, because a mode change takes longer to settle.
                 Thread.Sleep(3000);
             }
@@ -191,7 +190,7 @@ namespace WFSmartControl.Services
             if (localPic.PictureFormat != PictureFormatValue && PictureFormatList.Contains(PictureFormat))
             {
                 localPic.PictureFormat = PictureFormatValue;
-                WinformUIService.Picture.PicturFormatRadioButtonUIIni();
+                WinformUIService.Picture.PicturFormatRadioButtonUIIni(true);
                 Thread.Sleep(iDelayFun);
             }
             // Brightness and contrast keep the local value when the field is missing, and then
@@ -200,14 +199,14 @@ namespace WFSmartControl.Services
             if (localPic.Brightness != brightness)
             {
                 localPic.Brightness = brightness;
-                WinformUIService.Picture?.BrightnessmTrackBar_UIIni();
+                WinformUIService.Picture?.BrightnessmTrackBar_UIIni(true);
                 Thread.Sleep(iDelayFun);
             }
             var Contrast = SmartControlHelper.GetField<int>(localPic.Contrast, fields, "Contrast");
             if (localPic.Contrast != Contrast)
             {
                 localPic.Contrast = Contrast;
-                WinformUIService.Picture?.ContrastResetmButton_UIIni();
+                WinformUIService.Picture?.ContrastResetmButton_UIIni(true);
                 Thread.Sleep(iDelayFun);
             }
         }
@@ -230,7 +229,7 @@ namespace WFSmartControl.Services
             if (localColor.Gamma != gammaValue && GammaList.Contains(Gamma))
             {
                 localColor.Gamma = gammaValue;
-                WinformUIService.Color.DisplayGammaRadioButton_UIIni();
+                WinformUIService.Color.DisplayGammaRadioButton_UIIni(true);
                 Thread.Sleep(iDelayFun);
             }
             var ColorTemplate = SmartControlHelper.GetField<string>(fields, "ColorTemplate");
@@ -241,7 +240,7 @@ namespace WFSmartControl.Services
                 // The template is stored and its screen refreshed before the RGB values are read,
                 // so the gains land on the newly selected template.
                 localColor.ColorTemplate = colorTemplateValue;//必须先于以下属性设置值
-                WinformUIService.Color.ColorTemplatetableUIIni();
+                WinformUIService.Color.ColorTemplatetableUIIni(true);
                 localColor.Red = SmartControlHelper.GetField<int>(localColor.Red, fields, "Red");
                 localColor.Green = SmartControlHelper.GetField<int>(localColor.Green, fields, "Green");
                 localColor.Blue = SmartControlHelper.GetField<int>(localColor.Blue, fields, "Blue");
@@ -249,7 +248,7 @@ namespace WFSmartControl.Services
                 // they are turned off.
                 if (localColor.ColorTemplate == 11)
                 {
-                    WinformUIService.Color.UserDefinetoolStripButton_UIIni();
+                    WinformUIService.Color.UserDefinetoolStripButton_UIIni(true);
                 }
                 else
                 {
@@ -262,7 +261,7 @@ namespace WFSmartControl.Services
                 localColor.Red = SmartControlHelper.GetField<int>(localColor.Red, fields, "Red");
                 localColor.Green = SmartControlHelper.GetField<int>(localColor.Green, fields, "Green");
                 localColor.Blue = SmartControlHelper.GetField<int>(localColor.Blue, fields, "Blue");
-                WinformUIService.Color.UserDefinetoolStripButton_UIIni();
+                WinformUIService.Color.UserDefinetoolStripButton_UIIni(true);
                 Thread.Sleep(iDelayFun);
             }
             else
@@ -273,7 +272,7 @@ namespace WFSmartControl.Services
             if (localColor.BlackLevel != BlackLevel)
             {
                 localColor.BlackLevel = BlackLevel;
-                WinformUIService.Color.BlackLevelmTrackBar_UIIni();
+                WinformUIService.Color.BlackLevelmTrackBar_UIIni(true);
                 Thread.Sleep(iDelayFun);
             }
         }
@@ -295,14 +294,14 @@ namespace WFSmartControl.Services
             if (localsetup.Volume != Volume)
             {
                 localsetup.Volume = Volume;
-                WinformUIService.Setup.VolumeTrackBarUIIni();
+                WinformUIService.Setup.VolumeTrackBarUIIni(true);
                 Thread.Sleep(iDelayFun);
             }
             var Mute = SmartControlHelper.GetField(localsetup.Mute, fields, "Mute");
             if (localsetup.Mute != Mute)
             {
                 localsetup.Mute = Mute;
-                WinformUIService.Setup.AudiomCheckBox__MuteUIIni();
+                WinformUIService.Setup.AudiomCheckBox__MuteUIIni(true);
                 Thread.Sleep(iDelayFun);
             }
         }

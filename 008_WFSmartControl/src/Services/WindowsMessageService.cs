@@ -8,6 +8,7 @@ namespace WFSmartControl.Services
     public class WindowsMessageService
     {
         static Type LOG_TAG = MethodBase.GetCurrentMethod().DeclaringType;
+        public const int WM_DISPLAYCHANGE = 0x007E;
         public static bool bStopSendToDevice { get; set; } = false;
         public static int DISPLAYCHANGEEnable { get; set; } = 0;
         /// <summary>

@@ -1765,6 +1765,7 @@ namespace WFSmartControl.SmartControlUI
         private void SmartControl_UpgradeUIEventIni()//注册
         {
             MainTraytoolStripMenuItem__AutoUpgrade.Click += new EventHandler(this.AutoUpgrade_Click);
+            timerUpgradeCheck.Tick += new EventHandler(this.timerUpgradeCheck_Tick);
             SmartControl_UpgradeIniOnce();
         }
         private void SmartControl_UpgradeIniOnce()

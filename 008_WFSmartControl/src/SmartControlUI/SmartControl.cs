@@ -5,7 +5,6 @@ using CCWin;
 using CCWin.SkinClass;
 using CCWin.SkinControl;
 using CSDDCHelperAPILib;
-using CStorageLib.CJson;
 using CSystemLib.User32;
 using CToolClassLib.Sys;
 using CToolClassLib.ClassDeal;

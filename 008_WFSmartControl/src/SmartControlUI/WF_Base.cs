@@ -8,7 +8,6 @@ using MetroFramework.Controls;
 using System.Reflection;
 using log4net;
 using System.Drawing;
-using CSystemLib.LogDeal;
 using CSDDCHelperAPILib.VCPCodeCmd;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
 using CSDDCHelperAPILib;

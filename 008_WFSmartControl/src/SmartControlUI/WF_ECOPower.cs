@@ -17,7 +17,6 @@ using CToolClassLib;
 using CToolClassLib.ClassDeal;
 using CToolClassLib.Sys;
 using CSystemLib.User32;
-using WFSmartControl.CommLib;
 using WFSmartControl.SmartControlSetting;
 using MetroFramework.Controls;
 using static CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd;

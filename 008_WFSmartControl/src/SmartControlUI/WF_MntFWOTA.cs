@@ -16,7 +16,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using CToolClassLib.Sys;
 using SecurityLib.MD5Lib;
-using SecurityLib.SHA1Manage;
 using SecurityLib.HMAC_SHA1;
 using CToolClassLib.StrDeal;
 using WFSmartControl.SmartControlSetting;

@@ -12,7 +12,6 @@ using CToolClassLib.UIControl;
 using CToolClassLib.StrDeal;
 using WFSmartControl.SmartControlSetting;
 using Newtonsoft.Json.Linq;
-using CToolClassLib.File;
 using System.Threading;
 using System.Reflection;
 using log4net;

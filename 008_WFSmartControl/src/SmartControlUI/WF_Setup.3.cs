@@ -1,24 +1,14 @@
-using DataSingleCommon;
 using DepandCSkin.SkinToolStripDeal;
-using IniFileSettingDAL.DataIniFilePathList;
 using log4net;
 using MetroFramework.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SmartControl;
-using SmartControl.DataCommunicationProtocol;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using TransferProtocalSmartControlCommandLib;
-using WFSmartControl.DataCommandCommunicationDeal;
-using WFSmartControl.DataCommandCommunicationDeal.DataCommandList;
-using WFSmartControl.DataCommandCommunicationDeal.DataCommandList.CommandEntity;
-using WFSmartControl.Extension.DelegateObject;
-using WFSmartControl.Extension.MessageDealDelegate;
 using WFSmartControl.SmartControlUI;
 
 namespace WFSmartControl.SmartControlUI

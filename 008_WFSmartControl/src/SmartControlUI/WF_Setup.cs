@@ -8,9 +8,7 @@ using WFSmartControl.Services;
 using WFSmartControl.SmartControlSetting;
 using CCSkinControlUILib.DepandCSkin.ProgressIndeicator;
 using CToolClassLib.ClassDeal;
-using DepandCSkin.SkinMessageDeal;
 using log4net;
-using IniFileDeal;
 
 namespace WFSmartControl.SmartControlUI
 {
@@ -19,6 +17,7 @@ namespace WFSmartControl.SmartControlUI
     /// </summary>
     public partial class WF_Setup : WF_Base
     {
+        private static Type LOG_TAG = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType;
         private int iPreValue;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ToolStripContainer toolStripContainer2;
@@ -591,7 +590,7 @@ namespace WFSmartControl.SmartControlUI
                     int iTmpValue = mTrackBar_IniDDCCIStandard(metroTrackBar, this.AudiomLabel__VolumeValue, CSmartControlSetting.getInstance(false).CSmartControlCfg.Volume, ref iMaxValue, bSendCommand, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.AudioSpeakerVolume);
                     // The value returned by the trackbar helper becomes the stored Volume through
                     // ValueSet.
-                    CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlCfg, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlCfg.Volume, it => CSmartControlSetting.getInstance(false).CSmartControlCfg.Volume), CSmartControlSetting.getInstance(false).CSmartControlCfg.Volume, iTmpValue);
+                    CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlCfg, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlCfg.Volume, it => CSmartControlSetting.getInstance(false).CSmartControlCfg.Volume), CSmartControlSetting.getInstance(false).CSmartControlCfg.Volume, iTmpValue, null);
                 }));
         }
 

@@ -1,5 +1,5 @@
 using System;
-using CSystemLib.User32.DisplayConfig;
+using static CSystemLib.User32.DisplayConfig;
 
 namespace WFSmartControl.SmartControlSetting.Config
 {
