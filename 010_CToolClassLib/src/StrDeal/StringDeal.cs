@@ -99,12 +99,7 @@ namespace CToolClassLib.StrDeal
         /// </summary>
         public static string byteToString(byte[] abByte)
         {
-            StringBuilder stringBuilder = new StringBuilder(abByte.Length * 2);
-            foreach (byte b in abByte)
-            {
-                stringBuilder.Append(b.ToString("X2"));
-            }
-            return stringBuilder.ToString();
+            return BitConverter.ToString(abByte).Replace("-", string.Empty);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -6,16 +7,6 @@ namespace SecurityLib.MD5Lib
 {
     public static class CMD5
     {
-        private static string ToHex(byte[] abHash)
-        {
-            StringBuilder stringBuilder = new StringBuilder(abHash.Length * 2);
-            foreach (byte b in abHash)
-            {
-                stringBuilder.Append(b.ToString("X2"));
-            }
-            return stringBuilder.ToString();
-        }
-
         /// <summary>
         /// The MD5 of the file's bytes as 32 upper-case hex digits.
         /// </summary>
@@ -24,7 +15,7 @@ namespace SecurityLib.MD5Lib
             using (MD5 md5 = MD5.Create())
             using (FileStream fileStream = File.OpenRead(sFilePath))
             {
-                return ToHex(md5.ComputeHash(fileStream));
+                return BitConverter.ToString(md5.ComputeHash(fileStream)).Replace("-", string.Empty);
             }
         }
 
@@ -35,7 +26,7 @@ namespace SecurityLib.MD5Lib
         {
             using (MD5 md5 = MD5.Create())
             {
-                return ToHex(md5.ComputeHash(Encoding.UTF8.GetBytes(sText)));
+                return BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(sText))).Replace("-", string.Empty);
             }
         }
     }
