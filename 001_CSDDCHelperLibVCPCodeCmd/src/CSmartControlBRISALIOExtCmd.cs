@@ -7,6 +7,48 @@ namespace CSDDCHelperLib.VCPCodeCmd
     /// </summary>
     public class CSmartControlBRISALIOExtCmd
     {
+        /// <summary>
+        /// The manufacturer's own VCP codes, from the range MCCS leaves to manufacturers (0xE0-0xFF);
+        /// CGMenuStdVCPCmd.eVCPOpCode_E gives the same code to the members naming these controls.
+        /// PictureFormat takes the values of PictureFormat_E, ResolutionNotifier those of ResolutionNotifier_E,
+        /// PIPPBP those of the PIPPBPX2_E/PIPPBPX4_E/PBPOnly_E set that PIPPBPTypeSupport lists, SubwindowLocation
+        /// the size (low byte) and location (high byte); a write to PIPPBPApply applies the PIP/PBP settings.
+        /// </summary>
+        public enum BRISALIOExtVCPOPCode_TP : byte
+        {
+            PictureFormat = 0xE0,
+            ResolutionNotifier = 0xE2,
+            PIPPBP = 0xE8,
+            PIPPBPTypeSupport = 0xE9,
+            SubwindowLocation = 0xEA,
+            SubwindowSwitchMainWindow = 0xEB,
+            PIPPBPApply = 0xEC
+        }
+
+        /// <summary>
+        /// The colour preset control (MCCS Select Color Preset); its values are those of Color_E.
+        /// </summary>
+        public static class Color
+        {
+            public const byte VCPOpCode = 0x14;
+        }
+
+        /// <summary>
+        /// The SmartImage control (manufacturer's code); its values are those of the SmartImage_E sets.
+        /// </summary>
+        public static class SmartImage
+        {
+            public const byte VCPOpCode = 0xE4;
+        }
+
+        /// <summary>
+        /// The PIPPBP value of the picture-in-picture mode, the one mode with a sub-window size and location.
+        /// </summary>
+        public enum SubWinMode_E : int
+        {
+            PIPMode = 256
+        }
+
         public enum Color_E : int
         {
             Color__sRGB = 1,
