@@ -218,7 +218,7 @@ namespace WFSmartControl.SmartControlUI
             System.Threading.Thread.Sleep(WinformUIService.iDelayFunction);
             // User gains are sent only when the stored template is UserDefine. Otherwise the
             // button is refreshed without sending.
-            if (CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate == (int)CSmartControlBRISALIOExtCmd.Color_E.UserDefine)
+            if (CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate == (int)CSmartControlBRISALIOExtCmd.Color_E.Color__User1)
             {
                 UserDefinetoolStripButton_UIIni(true);
             }
@@ -495,7 +495,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 if (!string.IsNullOrEmpty(sColorTemplateModeSupport))
                 {
-                    if (!DDCHelperAPI.judgeMornitorSupportOneCapabilites(((byte)CSmartControlBRISALIOExtCmd.Color_E.UserDefine), sColorTemplateModeSupport))
+                    if (!DDCHelperAPI.judgeMornitorSupportOneCapabilites(((byte)CSmartControlBRISALIOExtCmd.Color_E.Color__User1), sColorTemplateModeSupport))
                     {
                         this.BeginInvoke(new Action(() =>
                         {
@@ -530,7 +530,7 @@ namespace WFSmartControl.SmartControlUI
 
             // Only when UserDefine is the current template are the button checked and the template
             // re-applied.
-            if (CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate == (int)CSmartControlBRISALIOExtCmd.Color_E.UserDefine)
+            if (CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate == (int)CSmartControlBRISALIOExtCmd.Color_E.Color__User1)
             {
                 UserDefinetoolStripButton_Ini(this.UserDefinetoolStripButton, bSendCommand);
 
@@ -560,8 +560,8 @@ namespace WFSmartControl.SmartControlUI
             if (bSendCommand)
             {
                 // The monitor is written before the setting, as for the presets.
-                DDCHelperAPI.setStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ((int)CSmartControlBRISALIOExtCmd.Color_E.UserDefine));
-                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = ((int)CSmartControlBRISALIOExtCmd.Color_E.UserDefine);
+                DDCHelperAPI.setStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ((int)CSmartControlBRISALIOExtCmd.Color_E.Color__User1));
+                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = ((int)CSmartControlBRISALIOExtCmd.Color_E.Color__User1);
 
                 CControlDeal.TableLayoutPanelRadioButtonCheckFalse(ColorTemplatetableLayoutPanel, this);
             }

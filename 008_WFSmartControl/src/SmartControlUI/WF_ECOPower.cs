@@ -32,7 +32,7 @@ namespace WFSmartControl.SmartControlUI
         /// <summary>
         /// The current power mode e
         /// </summary>
-        private CSmartControlBRISALIOExtCmd.PowerMode_E curPowerMode_E = CSmartControlBRISALIOExtCmd.PowerMode_E.MODE_ON;
+        private CSmartControlBRISALIOExtCmd.PowerMode_E curPowerMode_E = CSmartControlBRISALIOExtCmd.PowerMode_E.PowerMode__On;
         /// <summary>
         /// The l without operate time save
         /// </summary>
@@ -201,10 +201,10 @@ namespace WFSmartControl.SmartControlUI
             // MODE_OFF.
             if (lGetTime < 3 * 1000)// 3秒钟
             {
-                curPowerMode_E = PowerMode_E.MODE_ON;
+                curPowerMode_E = PowerMode_E.PowerMode__On;
             }
             /** 执意关机音或者睡眠，检测唤醒 **/
-            if (curPowerMode_E == PowerMode_E.MODE_OFF
+            if (curPowerMode_E == PowerMode_E.PowerMode__Off
                 && ((lGetTime - lWithoutOperateTimeSave) <= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer)))
             {
                 // While the mode is MODE_OFF, every tick stops here until the idle time has grown
@@ -232,13 +232,13 @@ namespace WFSmartControl.SmartControlUI
                         if (p.Name.Equals(sWeekName))
                         {
                             if (!(bool)p.GetValue(CSmartControlSetting.getInstance().CSmartControlPowerManage, null)
-                                || curPowerMode_E == PowerMode_E.MODE_OFF)
+                                || curPowerMode_E == PowerMode_E.PowerMode__Off)
                             {
                                 break;
                             }
 
                             DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.VCPSETSTANDARDVALUE_TPVPOWERMODE, (int)BrisalioPowerMode_E.POWERMODEOFF);
-                            curPowerMode_E = PowerMode_E.MODE_OFF;
+                            curPowerMode_E = PowerMode_E.PowerMode__Off;
                             break;
                         }
                     }
@@ -258,10 +258,10 @@ namespace WFSmartControl.SmartControlUI
                 // already MODE_OFF, this branch fails and the standby branch below can still run.
                 if (CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerTimer > 0 &&
                     lGetTime >= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerTimer)
-                    && curPowerMode_E != PowerMode_E.MODE_OFF)
+                    && curPowerMode_E != PowerMode_E.PowerMode__Off)
                 {
                     DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.VCPSETSTANDARDVALUE_TPVPOWERMODE, (int)BrisalioPowerMode_E.POWERMODEOFF);
-                    curPowerMode_E = PowerMode_E.MODE_OFF;
+                    curPowerMode_E = PowerMode_E.PowerMode__Off;
                 }
                 else if (CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer > 0 &&
                          lGetTime >= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer))

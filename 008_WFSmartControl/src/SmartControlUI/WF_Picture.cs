@@ -1301,11 +1301,11 @@ namespace WFSmartControl.SmartControlUI
 				return null;
 			switch (supportType)
 			{
-				case CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPSupportType_E.X2:
+				case CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPSupportType_E.PIPPBPSupportType__PBPX2:
 					return (typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPX2_E));
-				case CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPSupportType_E.PBPOnly:
+				case CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPSupportType_E.PIPPBPSupportType__PBPOnly:
 					return typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PBPOnly_E);
-				case CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPSupportType_E.X4:
+				case CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPSupportType_E.PIPPBPSupportType__PBPX4:
 					return (typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPX4_E));
 				default:return null;
 
