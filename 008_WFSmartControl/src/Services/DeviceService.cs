@@ -348,7 +348,7 @@ namespace WFSmartControl.Services
         public static bool SwitchDisplay(string DisplayName)
         {
             string name = WF_Base.G_aListDisplayName.Find(item => item.GetStringAfterCrossbar().Equals(DisplayName.GetStringAfterCrossbar()));
-            if (string.IsNullOrEmpty(name) || CSmartControlSetting.getInstance().CSmartControlCfg.DisplayName.Equals(name))
+            if (string.IsNullOrEmpty(name) || name.Equals(CSmartControlSetting.getInstance().CSmartControlCfg.DisplayName))
             {
                 return false;
             }

@@ -201,8 +201,8 @@ namespace WFSmartControl.SmartControlUI
                         break;
                     }
                 }
-                isDeviceChange = false;
             }
+            isDeviceChange = false;
 
             BeginInvoke(new Action(() => SmartControllabel__DisplayID.Text = WF_Base.G_CurDisplayName));
             #endregion

@@ -86,10 +86,11 @@ namespace WFSmartControl.SmartControlUI
         }
 
         /// <summary>
-        /// Shows the saved server address and the state of the link.
+        /// Shows the saved server address and the state of the link; a rescan calls it off the UI thread.
         /// </summary>
         public override void RescanUIIni()
         {
+            if (InvokeRequired) { BeginInvoke(new Action(RescanUIIni)); return; }
             RemoteControltextBox__IPAddress.Text = CSmartControlSetting.getInstance(false).CSmartControlCfg.remoteControlIPAddress;
             RemoteControltextBox__Port.Text = CSmartControlSetting.getInstance(false).CSmartControlCfg.remoteControlPort;
             RemoteControlmCheckBox.Checked = RemoteControlService.RemoteControlState;
