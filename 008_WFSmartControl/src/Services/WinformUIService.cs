@@ -115,7 +115,7 @@ namespace WFSmartControl.Services
         }
         public static void NotifyIconShowBalloonTip(string title, string content)
         {
-            Main?.notifyIconShowBalloonTip(title, content, ToolTipIcon.Info, true, 2);
+            Main?.BeginInvoke(new Action(() => Main.notifyIconShowBalloonTip(title, content, ToolTipIcon.Info, true, 2)));
         }
     }
 }
