@@ -21,6 +21,7 @@ namespace WFSmartControl.SmartControlUI
         private Label RemoteControllabel__Port;
         private TextBox RemoteControltextBox__Port;
         private Button RemoteControlmButton__Apply;
+        private Timer timerState;
 
         public WF_Other()
         {
@@ -39,6 +40,7 @@ namespace WFSmartControl.SmartControlUI
             this.RemoteControllabel__Port = new Label();
             this.RemoteControltextBox__Port = new TextBox();
             this.RemoteControlmButton__Apply = new Button();
+            this.timerState = new Timer();
             this.tableLayoutPanelRemote.SuspendLayout();
             this.SuspendLayout();
 
@@ -70,6 +72,9 @@ namespace WFSmartControl.SmartControlUI
             this.RemoteControltextBox__Port.Width = 80;
             this.RemoteControlmButton__Apply.Name = "RemoteControlmButton__Apply";
             this.RemoteControlmButton__Apply.Click += new EventHandler(this.RemoteControlmButton__Apply_Click);
+            this.timerState.Interval = 1000;
+            this.timerState.Tick += new EventHandler(this.timerState_Tick);
+            this.timerState.Enabled = true;
 
             this.BackColor = Color.White;
             this.ClientSize = new Size(660, 420);
@@ -104,6 +109,19 @@ namespace WFSmartControl.SmartControlUI
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(WF_Other));
             RemoteControllabel__State.Text = resources.GetString(RemoteControlService.RemoteControlState ? "sConnected" : "sNotConnected");
+        }
+
+        /// <summary>
+        /// The link also drops and comes back by itself (RemoteControlService.Init's loop), so its state is shown
+        /// again every second, except while a click is switching it.
+        /// </summary>
+        private void timerState_Tick(object sender, EventArgs e)
+        {
+            if (RemoteControlmCheckBox.Enabled)
+            {
+                RemoteControlmCheckBox.Checked = RemoteControlService.RemoteControlState;
+                LoardLanguage();
+            }
         }
 
         private async void RemoteControlmCheckBox_Click(object sender, EventArgs e)
