@@ -8,3 +8,4 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyVersion("1.0.0.1")]
 [assembly: AssemblyFileVersion("1.0.0.1")]
 [assembly: AssemblyInformationalVersion("1.0.0.1")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("WFSmartControl.Tests")]
