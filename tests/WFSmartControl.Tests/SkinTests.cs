@@ -13,6 +13,13 @@ namespace WFSmartControl.Tests
 {
     public class SkinTests
     {
+        // Mono posts every await of a UI thread through a control made by the first thread that makes one: the
+        // program's UI thread must come before these tests' forms.
+        public SkinTests()
+        {
+            ProgramFixture.Start();
+        }
+
         static void PumpUntil(Func<bool> condition)
         {
             Stopwatch watch = Stopwatch.StartNew();

@@ -20,6 +20,13 @@ namespace WFSmartControl.Tests
 {
     public class UtilLibTests
     {
+        // Mono posts every await of a UI thread through a control made by the first thread that makes one: the
+        // program's UI thread must come before these tests' forms.
+        public UtilLibTests()
+        {
+            ProgramFixture.Start();
+        }
+
         private const string Caps = "(prot(monitor)type(lcd)model(X)cmds(01 02 03)vcp(02 10 12 14(01 05 08 0B) 60(0F 11) DC(00 0B))mccs_ver(2.2))";
 
         private static string TempPath(string name)
