@@ -740,8 +740,8 @@ namespace WFSmartControl.SmartControlUI
             {
                 // On a static refresh, if the monitor reports a maximum above 100, the trackbar
                 // maximum is widened to it and the read value is kept. For example, max 255 makes
-                // Maximum 255. In every other case the value is clamped to the maximum: 120 with
-                // max 100 stores 100.
+                // Maximum 255. Otherwise a read value is clamped to the maximum: 120 with max 100
+                // stores 100. A sent value is stored as sent, as no maximum is read then.
                 Action valueAction = () =>
                     {
                         if (!bSendCommand && iMaxValue > 100)
@@ -754,7 +754,7 @@ namespace WFSmartControl.SmartControlUI
                             return;
                         }
 
-                        if (iValueTmp > iMaxValue)
+                        if (!bSendCommand && iValueTmp > iMaxValue)
                         {
                             iValueTmp = iMaxValue;
                         }
