@@ -1534,7 +1534,8 @@ namespace WFSmartControl.SmartControlUI
             () =>
             {
                 DDCCIHelperRescanIniInvoke();
-            }, (CCWin.SkinControl.SkinTabPage)skinTabControlMain.SelectedTab, toolStripContainer2);
+            }, (CCWin.SkinControl.SkinTabPage)skinTabControlMain.SelectedTab, toolStripContainer2,
+            () => CSmartControlSetting.getInstance().CSmartControlLoadStartupSetting());
         }
 
         private void MainTraytoolStripMenuItem__Exit_Click(object sender, EventArgs e)
