@@ -1,0 +1,74 @@
+using System.Reflection;
+using System.Windows.Forms;
+using WFSmartControl.Services;
+using WFSmartControl.SmartControlUI;
+using Xunit;
+
+namespace WFSmartControl.Tests
+{
+    public class LanguageTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        // Properties.Settings is internal to the program.
+        private static PropertyInfo DefaultLanguage
+        {
+            get { return typeof(SmartControl).Assembly.GetType("WFSmartControl.Properties.Settings").GetProperty("DefaultLanguage"); }
+        }
+
+        private static object SettingsDefault
+        {
+            get { return DefaultLanguage.DeclaringType.GetProperty("Default").GetValue(null); }
+        }
+
+        // The main window's, the tray menu's, a page tool strip's and the Other tab's texts, and the checked items.
+        private static string Texts()
+        {
+            SmartControl main = ProgramFixture.Main;
+            return ProgramFixture.OnUi(() => string.Join("|",
+                Field<ToolStripButton>(main, "MaintoolSButton_Setup").Text,
+                Field<ToolStripMenuItem>(main, "MainTraytoolStripMenuItem__Exit").Text,
+                Field<ToolStripButton>(WinformUIService.Setup, "InfotoolStripButton").Text,
+                ProgramFixture.Find<CheckBox>(main, "RemoteControlmCheckBox").Text,
+                Field<ToolStripMenuItem>(main, "zh_CN_ToolStripMenuItem").Checked,
+                Field<ToolStripMenuItem>(main, "en_US_ToolStripMenuItem").Checked));
+        }
+
+        private static void ClickLanguage(string item)
+        {
+            ProgramFixture.OnUi(() => Field<ToolStripMenuItem>(ProgramFixture.Main, item).PerformClick());
+        }
+
+        [Fact]
+        public void TrayLanguageSwitchesTheTextsToChineseAndBackAndSavesTheChoice()
+        {
+            ClickLanguage("zh_CN_ToolStripMenuItem");
+            Assert.Equal("设置|退出|信息|远程控制|True|False", Texts());
+            Assert.Equal("zh-CN", DefaultLanguage.GetValue(SettingsDefault));
+
+            ClickLanguage("en_US_ToolStripMenuItem");
+            Assert.Equal("Setup|Exit|Info|Remote Control|False|True", Texts());
+            Assert.Equal("en-US", DefaultLanguage.GetValue(SettingsDefault));
+        }
+
+        [Fact]
+        public void SavedLanguageIsAppliedByTheStartUpPath()
+        {
+            SmartControl main = ProgramFixture.Main;
+            DefaultLanguage.SetValue(SettingsDefault, "zh-CN");
+            ProgramFixture.OnUi(() => typeof(SmartControl).GetMethod("TrayNotifyIconIni", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(main, null));
+            try
+            {
+                Assert.Equal("设置|退出|信息|远程控制|True|False", Texts());
+            }
+            finally
+            {
+                ClickLanguage("en_US_ToolStripMenuItem");
+            }
+        }
+    }
+}
