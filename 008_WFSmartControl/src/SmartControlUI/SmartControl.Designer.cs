@@ -1922,7 +1922,7 @@ namespace WFSmartControl.SmartControlUI
                 clientDownload = null;
                 downloadFileList.Remove(info);
             }
-            if (downloadFileList.Count == 0)
+            if (downloadFileList.Count == 0 && !string.IsNullOrEmpty(sNewVersionName))
             {
                 notifyIconShowBalloonTip(Application.ProductName, String.Format("NewVersion:{0}\r\n{1}", sNewVersionName, "The Next Launch Will Be Applied")
                     , ToolTipIcon.Info, true, 2);
@@ -1941,6 +1941,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 sNewVersionName = String.Empty;
                 LogManager.GetLogger(LOG_TAG).Error(e.Error);
+                evtPerDonwload.Set();
                 return;
             }
 
@@ -1995,7 +1996,7 @@ namespace WFSmartControl.SmartControlUI
                     process.StartInfo.UseShellExecute = false;
                     process.StartInfo.FileName = Path.GetFullPath(CUpgradeExeConfig.sUpgradeExeCfgPath + CUpgradeExeConfig.sUpgradeExeName);   //更新升级程序处理
                     process.StartInfo.CreateNoWindow = true;
-                    process.StartInfo.WorkingDirectory = CUpgradeExeConfig.sUpgradeExeCfgPath;
+                    process.StartInfo.WorkingDirectory = Path.GetFullPath(CUpgradeExeConfig.sUpgradeExeCfgPath);
                     process.Start();
                 }
             }
