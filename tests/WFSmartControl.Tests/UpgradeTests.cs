@@ -205,7 +205,6 @@ namespace WFSmartControl.Tests
                 }
                 zip = ms.ToArray();
             }
-            SmartControl main = ProgramFixture.Main;
             ProgramFixture.WaitFor(() => Field<Thread>("threadGMenu_VersionCheck") == null || !Field<Thread>("threadGMenu_VersionCheck").IsAlive);
             Directory.CreateDirectory(UpgradeDir);
             try
