@@ -176,6 +176,7 @@ namespace WFSmartControl.SmartControlUI
             DDCHelperAPI.DDCCIHelperIni_CS();
             DDCCIHelperRescanIniInvoke();
             timerUpgradeIni();
+            WF_MntFWOTA.getInstant().WF_MntFWOTAIni();
         }
         private void DDCCIChgDisplayDevIDIniInvoke()
         {
