@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using WFSmartControl.Services;
@@ -33,6 +35,12 @@ namespace WFSmartControl.Tests
                 {
                     File.Delete(Path.Combine(dir, file));
                 }
+                // The update and firmware checks at start go to a closed local port instead of the names in the code,
+                // so no run looks anything up outside; the tests of those jobs put their own server there.
+                TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+                closed.Start();
+                WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)closed.LocalEndpoint).Port);
+                closed.Stop();
                 programThread = new Thread(() => typeof(SmartControl).Assembly.EntryPoint.Invoke(null, null));
                 programThread.SetApartmentState(ApartmentState.STA);
                 programThread.IsBackground = true;
