@@ -184,12 +184,18 @@ static int x_open(void)
 
 typedef struct { unsigned int cbSize, dwTime; } LASTINPUTINFO;
 
+/* For the tests of the idle checks: the last input was ms ago (and the idle time grows from there); a negative ms
+ * gives the X server's (or the start's) again. */
+static int input_set;
+static unsigned int input_tick;
+void Win32HostSetIdle(int ms) { input_set = ms >= 0; input_tick = tick() - (unsigned int)ms; }
+
 int GetLastInputInfo(LASTINPUTINFO *lii)
 {
     XSSINFO info;
-    int fromX = x_open() && xssQueryInfo != NULL && xssQueryInfo(xdpy, xroot, &info);
-    lii->dwTime = fromX ? tick() - (unsigned int)info.idle : start_tick;
-    LOG("GetLastInputInfo() = 1 dwTime %u (%s)", lii->dwTime, fromX ? "X server" : "stand-in start");
+    int fromX = !input_set && x_open() && xssQueryInfo != NULL && xssQueryInfo(xdpy, xroot, &info);
+    lii->dwTime = input_set ? input_tick : fromX ? tick() - (unsigned int)info.idle : start_tick;
+    LOG("GetLastInputInfo() = 1 dwTime %u (%s)", lii->dwTime, input_set ? "set" : fromX ? "X server" : "stand-in start");
     return 1;
 }
 
