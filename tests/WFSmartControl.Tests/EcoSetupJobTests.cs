@@ -70,6 +70,10 @@ namespace WFSmartControl.Tests
             return File.ReadAllText(file);
         }
 
+        // What the user32 stand-in logs for the monitors' standby sent through the ECO Power page's window.
+        private static string Standby() =>
+            "SendMessage(0x" + ProgramFixture.OnUi(() => Eco.Handle).ToString("x") + ", 0x112, 0xf170, 2) = 0 monitors off";
+
         private static string Orientation()
         {
             var setting = new CWinSysDisplay.CCurDisplaySetting();
@@ -86,19 +90,23 @@ namespace WFSmartControl.Tests
             {
                 Win32HostSetIdle(0);
                 Click(saving);
+                Assert.True(CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerSavingCheck);
+                Thread.Sleep(2500); // a tick with input just now: the mode is on
+
+                // A timer at 0 is off: with both at 0 nothing is sent however long the idle time.
+                Win32HostSetIdle(121000);
+                Assert.DoesNotContain(Standby(), StandInLog(() => Thread.Sleep(2500)));
+                Assert.Equal(1, Vcp(eVCPOpCode_E.VCPDC_OnOff));
+
+                // Idle past the idle timer (1 min): standby through the window, the monitor stays on.
+                Win32HostSetIdle(61000);
                 ProgramFixture.OnUi(() =>
                 {
                     F<MetroTrackBar>(Eco, "PowerSchedulemTrackBar__IdleTimer").Value = 1;
                     F<MetroTrackBar>(Eco, "PowerSchedulemTrackBar__PowerTimer").Value = 2;
                 });
-                Assert.True(CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerSavingCheck);
                 WaitUi(() => F<Label>(Eco, "PowerSchmLabel_Value__PowerTimer").Text == "2");
-                Thread.Sleep(2500); // a tick with input just now: the mode is on
-
-                // Idle past the idle timer (1 min): standby through the window, the monitor stays on.
-                Win32HostSetIdle(61000);
-                string log = StandInLog(() => Thread.Sleep(2500));
-                Assert.Contains("SendMessage(0x" + ProgramFixture.OnUi(() => Eco.Handle).ToString("x") + ", 0x112, 0xf170, 2) = 0 monitors off", log);
+                Assert.Contains(Standby(), StandInLog(() => Thread.Sleep(2500)));
                 Assert.Equal(1, Vcp(eVCPOpCode_E.VCPDC_OnOff));
 
                 // Past the power-off timer (2 min): the monitor is turned off, and not again while no input comes.
@@ -135,7 +143,7 @@ namespace WFSmartControl.Tests
         {
             ProgramFixture.Start();
             string log = StandInLog(() => Click(F<Button>(Eco, "PowerSchmButton__StandbyNow")));
-            Assert.Contains("SendMessage(0x" + ProgramFixture.OnUi(() => Eco.Handle).ToString("x") + ", 0x112, 0xf170, 2) = 0 monitors off", log);
+            Assert.Contains(Standby(), log);
 
             Click(F<Button>(Eco, "PowerSchmButton__TurnPowerOffNow"));
             Assert.Equal(5, Vcp(eVCPOpCode_E.VCPDC_OnOff));
