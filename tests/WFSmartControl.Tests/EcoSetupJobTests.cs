@@ -67,7 +67,9 @@ namespace WFSmartControl.Tests
             close(fd);
             try { action(); }
             finally { dup2(saved, 2); close(saved); }
-            return File.ReadAllText(file);
+            string log = File.ReadAllText(file);
+            File.Delete(file);
+            return log;
         }
 
         // What the user32 stand-in logs for the monitors' standby sent through the ECO Power page's window.
