@@ -299,6 +299,8 @@ namespace WFSmartControl.Tests
             Click(F<RadioButton>(Eco, "radioButton__STEP4"));
             try
             {
+                ProgramFixture.OnUi(() => main.actionReScanf()); // the last scan sees 77
+                WaitScanDone();
                 Click(F<Button>(Setup, "ResetmButton_Reset"));
                 Assert.Equal(30, Vcp(eVCPOpCode_E.AudioSpeakerVolume)); // the stand-in's defaults
                 Assert.Equal(2, Vcp(eVCPOpCode_E.VCPGETTPVPOWERLED));
@@ -306,6 +308,7 @@ namespace WFSmartControl.Tests
                 WaitScanDone();
                 WaitUi(() => volume.Value == 30 && F<RadioButton>(Eco, "radioButton__STEP2").Checked);
                 Assert.Equal(30, CSmartControlSetting.getInstance().CSmartControlCfg.Volume);
+                Assert.Equal(30, CSmartControlSetting.getInstance(true).CSmartControlCfg.Volume); // what Reset restores
             }
             finally
             {

@@ -366,7 +366,7 @@ namespace WFSmartControl.SmartControlUI
                     () =>
                     {
                        DDCCIFactoryResetIniInvoke();
-                    }, (SkinTabPage)skinTabControlMain.SelectedTab, toolStripContainer2);
+                    }, (SkinTabPage)skinTabControlMain.SelectedTab, toolStripContainer2, () => CSmartControlSetting.getInstance().CSmartControlLoadStartupSetting());
                     break;
                 case (int)WindowsMessageService.WM_DISPLAYCHANGE:
                     if (WindowsMessageService.DISPLAYCHANGEEnable > 0) return;
