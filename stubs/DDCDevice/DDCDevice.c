@@ -28,6 +28,8 @@ static const struct { unsigned char code, type; unsigned short def, max; } vcp[]
     {0xE8, 0, 0, 0x0800}, {0xE9, 0, 0x44, 0x44}, {0xEA, 0, 0x0101, 0x0403}, {0xEB, 1, 0, 1}, {0xEC, 1, 0, 0xFFFF},
 };
 
+static const unsigned char timing[] = {0x0E, 0x20, 0x30, 0x3E};
+
 static const char caps[] =
     "(prot(monitor)type(lcd)model(SIM27Q)cmds(01 03 F3)vcp(04 0E 10 12 14(01 04 05 06 07 08 0A 0B) 16 18 1A 1E 20 30 3E"
     " 60(01 02 03 0F 10 11 12 13 21 22 23 24 2F 30 31 32) 62 72(50 64 78 8C A0) 8D(01 02) AA(01 02 03 04)"
@@ -175,6 +177,9 @@ int DDCDevWrite(const char *device, int address, const unsigned char *data, int 
     } else if (data[0] == 0x03 && n == 4) {
         if (vcp_index(data[1]) >= 0) m->cur[data[1]] = data[2] << 8 | data[3];
         if (data[1] == 0x04 && (data[2] | data[3])) reset_vcp(m);
+        /* VGA auto adjust finds the clock, phase and positions: here their defaults. */
+        if (data[1] == 0x1E && (data[2] | data[3]))
+            for (i = 0; i < 4; i++) m->cur[timing[i]] = vcp[vcp_index(timing[i])].def;
     } else if (data[0] == 0xF3 && n == 3) {
         off = data[1] << 8 | data[2];
         n = off < (int)strlen(caps) ? (int)strlen(caps) - off : 0;
