@@ -705,7 +705,7 @@ namespace WFSmartControl.SmartControlUI
 					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E>(this.tableLayoutPanel_Source, iMaxValue0, this, strSourceSupport, strModeComboBoxName);
 					LogManager.GetLogger(LOG_TAG).Debug("iMaxValue = " + iMaxValue0.ToString() + " iCurValue =" + iCurValue.ToString());
 				}
-				fnShowVGASetting(iCurValue);
+				fnShowVGASetting(CSmartControlSetting.getInstance().CSmartControlPicture.Source);
 			}
 
 
@@ -842,7 +842,8 @@ namespace WFSmartControl.SmartControlUI
 			// hidden.
 			if (!bSendCommand)
 			{
-				iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource, ref iMaxValue0);
+				// The low byte is the main input; the high byte holds the PIP/PBP input.
+				iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource, ref iMaxValue0) & 0xFF;
 			}
 			LogManager.GetLogger(LOG_TAG).Info("iSourceValue = " + iCurValue.ToString());
 			if ((iCurValue == 1) || (iCurValue == 2))
