@@ -1551,6 +1551,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 LogManager.GetLogger(LOG_TAG).Error(ex);
             }
+            notifyIcon.Dispose();
             Application.ExitThread();
         }
 

@@ -310,6 +310,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 this.sNewVersionName = string.Empty;
                 LogManager.GetLogger(LOG_TAG).Error(e.Error);
+                this.evtPerDonwload.Set();
                 return;
             }
             DownloadFileInfo downloadFileInfo = e.UserState as DownloadFileInfo;
