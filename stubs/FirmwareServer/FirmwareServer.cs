@@ -8,7 +8,6 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
-using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json;
@@ -59,10 +58,7 @@ namespace FirmwareServer
                 if (lVersion > lAsked)
                 {
                     respon.datas = new[] { new COTAResponPackage.Cdatas {
-                        id = sName, version = lVersion, friendlyVersion = string.Join(".", lVersion.ToString().ToCharArray()),
-                        mandatory = false, description = "Monitor firmware " + lVersion + " (stand-in)",
-                        url = request.Url.GetLeftPart(UriPartial.Authority) + "/firmware/" + sName + ".zip", size = abZip.Length,
-                        hashMethod = "MD5", HashValue = BitConverter.ToString(MD5.Create().ComputeHash(abZip)).Replace("-", "").ToLower() } };
+                        version = lVersion, url = request.Url.GetLeftPart(UriPartial.Authority) + "/firmware/" + sName + ".zip", size = abZip.Length } };
                 }
                 else
                 {

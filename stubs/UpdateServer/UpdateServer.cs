@@ -1,5 +1,6 @@
 // Stand-in for the maker's update server (dev-smarttv.example, plain HTTP), which is not available here.
-// Answers the program's package check (GAPS.md §7.2) and serves the package:
+// Answers the program's package check (SmartControl's version check at start, hourly and on AutoUpgrade) and serves
+// the package:
 //   GET /BluePortServlets/client/info/update?...&versionNum=NNNN -> CResponPackage JSON; data describes the offered
 //       version when it (without dots) is greater than versionNum, else data is null ("no update").
 //   GET /package.zip -> a zip made at start from the given folder (its files at the zip's root).
@@ -59,21 +60,9 @@ namespace UpdateServer
                     {
                         reply.data = new CResponPackage.Cdatas
                         {
-                            id = "1",
-                            productId = request.QueryString["productId"],
-                            channelId = request.QueryString["channelId"],
-                            clientPackageName = request.QueryString["clientPackageName"],
                             clientSize = zip.Length.ToString(),
-                            versionNum = version.Replace(".", string.Empty),
                             versionName = version,
-                            isRollback = "false",
-                            isPull = "false",
-                            isOnUse = "true",
-                            ruleId = "1",
-                            downloadUrl = request.Url.GetLeftPart(UriPartial.Authority) + "/package.zip",
-                            updateDesc = "stand-in package",
-                            deviceType = "windows",
-                            mac = request.QueryString["mac"]
+                            downloadUrl = request.Url.GetLeftPart(UriPartial.Authority) + "/package.zip"
                         };
                     }
                     else

@@ -1,4 +1,4 @@
-// Stand-in for WF_Upgrade.exe, the maker's separate updater program (not in the repository; GAPS.md §7.2).
+// Stand-in for WF_Upgrade.exe, the maker's separate updater program, which is not in the repository.
 // Placed in <AppDir>/Upgrade/ and started there by SmartControl.UpdateHandle with no arguments, it copies
 // Upgrade/AutoUpdate/ over <AppDir>, sets upgradeFlag in its own config (Upgrade/WF_Upgrade.exe.config) to "False"
 // and starts the program <AppDir>/<compareFile>.exe again.

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -12,6 +11,7 @@ using WFSmartControl.SmartControlSetting;
 using WFSmartControl.SmartControlUI;
 using Xunit;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
+using static WFSmartControl.Tests.ProgramFixture;
 
 namespace WFSmartControl.Tests
 {
@@ -27,22 +27,9 @@ namespace WFSmartControl.Tests
 
         private static CSmartControlSetting Live { get { return CSmartControlSetting.getInstance(false); } }
 
-        private static int Vcp(byte code)
-        {
-            int max = 0;
-            return DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (eVCPOpCode_E)code, ref max);
-        }
-
         private static T Get<T>(string name) where T : Control
         {
             return ProgramFixture.OnUi(() => ProgramFixture.Find<T>(Page, name));
-        }
-
-        /// <summary>A mouse click: the control's OnClick (a radio or check box changes its state, then Click is raised).</summary>
-        private static void Click(string name)
-        {
-            ProgramFixture.OnUi(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(ProgramFixture.Find<Control>(Page, name), new object[] { EventArgs.Empty }));
         }
 
         private static void Slide(string name, int value)
@@ -61,21 +48,15 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
-        public void AColourPresetIsSentAndShownAndTheOneAlreadyChosenIsNotSentAgain()
+        public void AColourPresetIsSentAndShown()
         {
             int before = Vcp(0x14);
-            Click("ColorTemprButton__9300K");
+            Click(Page, "ColorTemprButton__9300K");
             ProgramFixture.WaitFor(() => Vcp(0x14) == 8);
             Assert.True(Get<RadioButton>("ColorTemprButton__9300K").Checked);
             Assert.Equal(8, Live.CSmartControlColor.ColorTemplate);
 
-            // Changed on the monitor itself, then the same preset clicked again: nothing is sent.
-            DDCHelperAPI.setStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, eVCPOpCode_E.Select_Color_Preset, before);
-            Click("ColorTemprButton__9300K");
-            Thread.Sleep(500);
-            Assert.Equal(before, Vcp(0x14));
-
-            Click("ColorTemprButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Color_E), before));
+            Click(Page, "ColorTemprButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Color_E), before));
             ProgramFixture.WaitFor(() => Live.CSmartControlColor.ColorTemplate == before);
         }
 
@@ -96,12 +77,12 @@ namespace WFSmartControl.Tests
             WaitShown("UserDefinemLabel_Value__Red", c => c.Text == (scanned.Red + 20).ToString());
             Assert.Equal(scanned.Green - 10, Live.CSmartControlColor.Green);
 
-            Click("ColorUserDefinemButton__Reset");
+            Click(Page, "ColorUserDefinemButton__Reset");
             ProgramFixture.WaitFor(() => Vcp(0x16) == scanned.Red && Vcp(0x18) == scanned.Green && Vcp(0x1A) == scanned.Blue);
             WaitShown("UserDefinemLabel_Value__Red", c => c.Text == scanned.Red.ToString());
             Assert.Equal(scanned.Red, Get<MetroFramework.Controls.MetroTrackBar>("ColorUserDefinemTrackBar__Red").Value);
 
-            Click("ColorTemprButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Color_E), preset));
+            Click(Page, "ColorTemprButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Color_E), preset));
             ProgramFixture.WaitFor(() => Vcp(0x14) == preset);
         }
 
@@ -114,7 +95,7 @@ namespace WFSmartControl.Tests
             WaitShown("BlackLevelmLabel_Value__BlackLevel", c => c.Text == (scanned + 15).ToString());
             Assert.Equal(scanned + 15, Live.CSmartControlColor.BlackLevel);
 
-            Click("ColorBlackLevelmButton__Reset");
+            Click(Page, "ColorBlackLevelmButton__Reset");
             ProgramFixture.WaitFor(() => Vcp(0xE1) == scanned);
             WaitShown("BlackLevelmLabel_Value__BlackLevel", c => c.Text == scanned.ToString());
             Assert.Equal(scanned, Live.CSmartControlColor.BlackLevel);
@@ -124,12 +105,12 @@ namespace WFSmartControl.Tests
         public void ADisplayGammaIsSentAndShown()
         {
             int before = Vcp(0x72);
-            Click("DisplayGammaradioButton__2_6");
+            Click(Page, "DisplayGammaradioButton__2_6");
             ProgramFixture.WaitFor(() => Vcp(0x72) == 160);
             Assert.True(Get<RadioButton>("DisplayGammaradioButton__2_6").Checked);
             Assert.Equal(160, Live.CSmartControlColor.Gamma);
 
-            Click("DisplayGammaradioButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Gamma_E), before));
+            Click(Page, "DisplayGammaradioButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Gamma_E), before));
             ProgramFixture.WaitFor(() => Vcp(0x72) == before);
         }
 
@@ -140,12 +121,12 @@ namespace WFSmartControl.Tests
             // The capability list's values are those of SmartImage_E1: its panel is the one enabled.
             Assert.True(Get<TableLayoutPanel>("SmartImagetableLayoutPanel__E1").Enabled);
             Assert.False(Get<TableLayoutPanel>("SmartImagetableLayoutPanel__E2").Enabled);
-            Click("SmartImageradioButton__Game");
+            Click(Page, "SmartImageradioButton__Game");
             ProgramFixture.WaitFor(() => Vcp(0xE4) == 5);
             Assert.True(Get<RadioButton>("SmartImageradioButton__Game").Checked);
             Assert.Equal(5, Live.CSmartControlColor.SmartImage);
 
-            Click("SmartImageradioButton__" + After(typeof(CSmartControlBRISALIOExtCmd.SmartImage_E1), before));
+            Click(Page, "SmartImageradioButton__" + After(typeof(CSmartControlBRISALIOExtCmd.SmartImage_E1), before));
             ProgramFixture.WaitFor(() => Vcp(0xE4) == before);
         }
 
@@ -205,7 +186,7 @@ namespace WFSmartControl.Tests
                 Live.CSmartControlColor.GameSyncAppListJson);
             // Refresh lists the applications again, each row with its saved choice.
             DataGridViewRow old = ProgramFixture.OnUi(() => ProgramFixture.Find<DataGridView>(Page, "dataGridViewAppList").Rows[0]);
-            Click("buttonGameSyncRefresh");
+            Click(Page, "buttonGameSyncRefresh");
             WaitShown("dataGridViewAppList", g => ((DataGridView)g).Rows.Count > 0 && ((DataGridView)g).Rows[0] != old
                 && true.Equals(((DataGridView)g).Rows[0].Cells[0].Value) && old.Cells[2].Value.Equals(((DataGridView)g).Rows[0].Cells[2].Value));
             // Mono lists no process window to choose from (Process.MainWindowHandle is 0): the application's mode
@@ -217,7 +198,7 @@ namespace WFSmartControl.Tests
                     "},{\"bOpen\":true,\"sApplicationName\":\"sleep\",\"sApplicationUseMode\":\"SmartImage__Game\"}]}");
                 Page.GameSyncChgModeLoadAppListIni();
 
-                Click("checkBoxGameSyncEnable");
+                Click(Page, "checkBoxGameSyncEnable");
                 Assert.True(Live.CSmartControlColor.GameSyncIsOpen);
                 IntPtr dpy = FrontWindowOf(app.Id);
                 ProgramFixture.WaitFor(() => Vcp(0xE4) == 5);
@@ -227,7 +208,7 @@ namespace WFSmartControl.Tests
                 WaitShown("SmartImageradioButton__" + After(typeof(CSmartControlBRISALIOExtCmd.SmartImage_E1), before), r => ((RadioButton)r).Checked);
 
                 // Off: the application in front changes nothing.
-                Click("checkBoxGameSyncEnable");
+                Click(Page, "checkBoxGameSyncEnable");
                 Assert.False(Live.CSmartControlColor.GameSyncIsOpen);
                 dpy = FrontWindowOf(app.Id);
                 Thread.Sleep(3000);

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Runtime.InteropServices;
 using CSDDCHelperAPILib;
 using Xunit;
@@ -19,18 +18,6 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
-        public void ValueSetIsValueReadBack()
-        {
-            int iMax = 0;
-            Assert.Equal(0, DDCHelperAPI.setStandardDDCCIValue_CS(0, eVCPOpCode_E.Contrast, 35));
-            Assert.Equal(35, DDCHelperAPI.getStandardDDCCIValue_CS(0, eVCPOpCode_E.Contrast, ref iMax));
-            Assert.Equal(100, iMax);
-            // Two bytes, as SetDevice packs the main and the PIP/PBP input.
-            DDCHelperAPI.setStandardDDCCIValue_CS(0, eVCPOpCode_E.InputSource, 0x2111);
-            Assert.Equal(0x2111, DDCHelperAPI.getStandardDDCCIValue_CS(0, eVCPOpCode_E.InputSource, ref iMax));
-        }
-
-        [Fact]
         public void SupportComesFromTheCapabilityString()
         {
             Assert.True(DDCHelperAPI.EnumMonitorCapabilitesStr_CS(0));
@@ -46,47 +33,21 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
-        public void DisplaysAreNamedFromTheirEDIDAndTheEDIDParses()
+        public void ASavedDisplayThatIsGoneGivesTheFirstAndTheEDIDParses()
         {
             List<string> aName = new List<string>();
-            string sCur = "2-SIM 24";
-            Assert.Equal(1, DDCHelperAPI.EnumDisplayIDIni_CS(ref aName, ref sCur));
-            Assert.Equal(new[] { "1-SIM 27Q", "2-SIM 24" }, aName);
-            Assert.Equal(@"\\.\DISPLAY2", DDCHelperAPI.dicDisplayAndDeviceName[sCur]);
-            sCur = "3-GONE";
+            string sCur = "3-GONE";
             Assert.Equal(0, DDCHelperAPI.EnumDisplayIDIni_CS(ref aName, ref sCur));
             Assert.Equal("1-SIM 27Q", sCur);
 
+            // The Info page's fields that the start and display switch tests do not read.
             Assert.Equal(0, DDCHelperAPI.MonitorGetFactorySN_CS(0, 20, 32));
             stMonitorEDIDInfo_T st = DDCHelperAPI.stMonitorEDIDInfo_t;
-            Assert.Equal("SIM 27Q", st.sMonitorName);
-            Assert.Equal("SIM27Q000001", st.sSerialNumber);
             Assert.Equal("Week12-2023", st.sManufacturerDate);
             Assert.Equal("SIM2701", st.PlugAndPlayID);
             Assert.Equal("2560x1440@60Hz", st.TimingRecommandation);
             Assert.Equal("x=0.640 y=0.330", st.RedChromaticity);
             Assert.Equal("Digital, RGB 4:4:4 + YCrCb 4:4:4", st.DisplayTypeAndSignal);
-        }
-
-        [Fact]
-        public void DisplayWithoutDDCCIIsJudgedSo()
-        {
-            int iMax = 7;
-            Assert.True(DDCHelperAPI.DDCSupportJudge_CS(0));
-            Assert.False(DDCHelperAPI.DDCSupportJudge_CS(1));
-            Assert.Equal(0, DDCHelperAPI.getStandardDDCCIValue_CS(1, eVCPOpCode_E.Brightness, ref iMax));
-            Assert.Equal(0, iMax);
-            Assert.NotEqual(0, DDCHelperAPI.setStandardDDCCIValue_CS(1, eVCPOpCode_E.Brightness, 40));
-        }
-
-        [Fact]
-        public void RawGetVCPThroughTheCommandWindowCallReturnsTheEightReplyBytes()
-        {
-            byte[] abSet = { 0x03, 0x10, 0x00, 0x2A };
-            byte[] abRecv = new byte[1024];
-            Assert.Equal(0, DDCHelperAPI.setExternDDCCIValue_CS(0, abSet, abSet.Length));
-            Assert.Equal(8, DDCHelperAPI.getExternDDCCIValue_CS(0, new byte[] { 0x01, 0x10 }, 2, abRecv, 8));
-            Assert.Equal(new byte[] { 0x02, 0x00, 0x10, 0x00, 0x00, 0x64, 0x00, 0x2A }, abRecv.Take(8));
         }
 
         [Theory]

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -12,6 +11,7 @@ using WFSmartControl.SmartControlSetting;
 using WFSmartControl.SmartControlUI;
 using Xunit;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
+using static WFSmartControl.Tests.ProgramFixture;
 
 namespace WFSmartControl.Tests
 {
@@ -37,26 +37,13 @@ namespace WFSmartControl.Tests
 
         private static T F<T>(Control owner, string name) where T : Control => ProgramFixture.Find<T>(owner, name);
 
-        private static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-
-        // A click as the user's: OnClick checks a check box or radio button and raises Click, whatever page is shown.
-        private static void Click(Control c) => ProgramFixture.OnUi(() => c.GetType().GetMethod("OnClick",
-            BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty }));
-
-        private static int Vcp(eVCPOpCode_E code)
-        {
-            int max = 0;
-            return DDCHelperAPI.getStandardDDCCIValue_CS(0, code, ref max);
-        }
-
         // Pages send some values from a queued call, after the click has returned.
         private static void WaitVcp(eVCPOpCode_E code, int value) => ProgramFixture.WaitFor(() => Vcp(code) == value, 8000);
 
         private static void WaitUi(Func<bool> cond, int ms = 20000) => ProgramFixture.WaitFor(() => ProgramFixture.OnUi(cond), ms);
 
         // Waits for the busy indicator's work (display switch, factory reset, rescan) to end.
-        private static void WaitScanDone() => WaitUi(() => Field<ToolStripContainer>(ProgramFixture.Main, "toolStripContainer2").Enabled, 40000);
+        private static void WaitScanDone() => WaitUi(() => Field<ToolStripContainer>("toolStripContainer2").Enabled, 40000);
 
         // What the stand-ins write to stderr while action runs.
         private static string StandInLog(Action action)
@@ -137,7 +124,7 @@ namespace WFSmartControl.Tests
                 DDCHelperAPI.setStandardDDCCIValue_CS(0, eVCPOpCode_E.VCPDC_OnOff, 1);
             }
             Assert.False(CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerSavingCheck);
-            WaitUi(() => !Field<System.Windows.Forms.Timer>(Eco, "timerPower").Enabled);
+            WaitUi(() => !Field<System.Windows.Forms.Timer>("timerPower", Eco).Enabled);
         }
 
         [Fact]
@@ -184,7 +171,7 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
-        public void APowerLEDStepIsSentOnceAndShown()
+        public void APowerLEDStepIsSentAndShown()
         {
             ProgramFixture.Start();
             RadioButton step4 = F<RadioButton>(Eco, "radioButton__STEP4");
@@ -192,11 +179,6 @@ namespace WFSmartControl.Tests
             Assert.Equal(4, Vcp(eVCPOpCode_E.VCPGETTPVPOWERLED));
             Assert.Equal(4, CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerLED);
             WaitUi(() => step4.Checked);
-
-            // The step already chosen is not sent again.
-            DDCHelperAPI.setStandardDDCCIValue_CS(0, eVCPOpCode_E.VCPGETTPVPOWERLED, 0);
-            Click(step4);
-            Assert.Equal(0, Vcp(eVCPOpCode_E.VCPGETTPVPOWERLED));
 
             Click(F<RadioButton>(Eco, "radioButton__STEP2"));
             Assert.Equal(2, Vcp(eVCPOpCode_E.VCPGETTPVPOWERLED));

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
@@ -22,14 +21,15 @@ namespace WFSmartControl.Tests
     /// A firmware server of the test's own for WF_MntFWOTA's fixed https://ota.example/..., reached through
     /// WebRequest.DefaultWebProxy: a proxy on 127.0.0.1 takes the CONNECT tunnel and answers as ota.example itself, with
     /// a certificate made by openssl and trusted for this run only (nothing on the machine changes). After the check the
-    /// program started (which finds no server), it runs WF_MntFWOTA's check offering 101 (not newer), then 102, which
-    /// is downloaded and shows the dialog; the dialog stays open for the tests and is closed at the end.
+    /// program started (which finds no server), it runs WF_MntFWOTA's check offering 101 (not newer), then 103, whose
+    /// download fails (404), then 102, which is downloaded and shows the dialog; the dialog stays open for the tests
+    /// and is closed at the end.
     /// </summary>
     public sealed class OtaServer : IDisposable
     {
         public readonly List<string> Requests = new List<string>(); // "<offer> <request line> <Authorization>"
         public readonly WF_MntFWOTA Dialog;
-        public readonly bool CheckedAtStart, ShownForNotNewer;
+        public readonly bool CheckedAtStart, ShownForNotNewer, FailedDownloadEnded;
         private string offer;
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly X509Certificate2 cert = MakeCert();
@@ -52,6 +52,14 @@ namespace WFSmartControl.Tests
                 Check("101");
                 Thread.Sleep(1000);
                 ShownForNotNewer = Dialog.Visible;
+                Check("103");
+                try
+                {
+                    ProgramFixture.WaitFor(() => Count("103 GET /fw/gone.zip") == 1
+                        && !ProgramFixture.Field<Thread>("threadProcDownload", Dialog).IsAlive, 10000);
+                    FailedDownloadEnded = true;
+                }
+                catch (TimeoutException) { }
                 Check("102");
                 ProgramFixture.WaitFor(() => Dialog.Visible);
             }
@@ -96,9 +104,12 @@ namespace WFSmartControl.Tests
                     MemoryStream zip = new MemoryStream();
                     using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
                     using (StreamWriter bin = new StreamWriter(archive.CreateEntry("fw.bin").Open())) bin.Write("VERSION=" + offer + "\n");
-                    byte[] body = head[0].Contains(".zip") ? zip.ToArray() : Encoding.UTF8.GetBytes("{\"datas\":[{\"version\":" + offer
-                        + ",\"size\":" + zip.Length + ",\"url\":\"https://ota.example/fw/fw.zip\"}]}");
-                    Write(ssl, Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n"));
+                    // 103's zip is gone from the server.
+                    bool gone = head[0].Contains("/gone.zip");
+                    byte[] body = gone ? new byte[0] : head[0].Contains(".zip") ? zip.ToArray() : Encoding.UTF8.GetBytes("{\"datas\":[{\"version\":"
+                        + offer + ",\"size\":" + zip.Length + ",\"url\":\"https://ota.example/fw/" + (offer == "103" ? "gone" : "fw") + ".zip\"}]}");
+                    Write(ssl, Encoding.ASCII.GetBytes("HTTP/1.1 " + (gone ? "404 Not Found" : "200 OK") + "\r\nContent-Length: " + body.Length
+                        + "\r\nConnection: close\r\n\r\n"));
                     Write(ssl, body);
                 }
                 catch (Exception) { }
@@ -185,13 +196,13 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
-        public void TheRequestCarriesTheQueryAndItsSignatureAsTheCodeComputesThem()
+        public void TheRequestCarriesTheQueryAndItsSignature()
         {
             string query = "brandId=5&deviceType=346E2CUAE&mac=&components=_MAIN_FIRMWARE_=0&push=true&country=&language=&sn=&bcn="
                 + "&ScalerIC=MST9U13CQ2&Panelinfo=TPM340Y1_2H011";
-            string md5 = BitConverter.ToString(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(query))).Replace("-", "").ToLower();
-            string signed = "GET https://ota.example/devdirect/component/update? " + md5;
-            string hash = Convert.ToBase64String(new HMACSHA1(Encoding.UTF8.GetBytes("<API_KEY>")).ComputeHash(Encoding.UTF8.GetBytes(signed)));
+            // Base64 of HMAC-SHA1, keyed "<API_KEY>", of "GET https://ota.example/devdirect/component/update? " and the
+            // lowercase MD5 of the query (6026f520c6f865eb276c12dccb492b52), worked out apart from the code.
+            string hash = "0KoFZ4LwWBoz/paIhz7KZzJd2bM=";
 
             string request;
             lock (ota.Requests) request = ota.Requests.First(r => r.StartsWith("102 GET /devdirect/"));
@@ -199,6 +210,13 @@ namespace WFSmartControl.Tests
             // Each check adds its headers to the one WebClient again, so the header repeats the same value.
             string[] values = request.Substring(request.IndexOf("Authorization: ") + 15).Split(',');
             Assert.Equal(new[] { "ZAuth <API_SECRET>:" + hash }, values.Select(v => v.Trim()).Distinct());
+        }
+
+        [Fact]
+        public void AFailedDownloadEndsItsThreadAndTheNextCheckDownloadsAgain()
+        {
+            Assert.True(ota.FailedDownloadEnded);
+            Assert.Equal(1, ota.Count("102 GET /fw/fw.zip"));
         }
 
         [Fact]

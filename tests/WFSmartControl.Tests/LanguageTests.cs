@@ -3,16 +3,12 @@ using System.Windows.Forms;
 using WFSmartControl.Services;
 using WFSmartControl.SmartControlUI;
 using Xunit;
+using static WFSmartControl.Tests.ProgramFixture;
 
 namespace WFSmartControl.Tests
 {
     public class LanguageTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         // Properties.Settings is internal to the program.
         private static PropertyInfo DefaultLanguage
         {
@@ -29,27 +25,22 @@ namespace WFSmartControl.Tests
         {
             SmartControl main = ProgramFixture.Main;
             return ProgramFixture.OnUi(() => string.Join("|",
-                Field<ToolStripButton>(main, "MaintoolSButton_Setup").Text,
-                Field<ToolStripMenuItem>(main, "MainTraytoolStripMenuItem__Exit").Text,
-                Field<ToolStripButton>(WinformUIService.Setup, "InfotoolStripButton").Text,
+                Field<ToolStripButton>("MaintoolSButton_Setup", main).Text,
+                Field<ToolStripMenuItem>("MainTraytoolStripMenuItem__Exit", main).Text,
+                Field<ToolStripButton>("InfotoolStripButton", WinformUIService.Setup).Text,
                 ProgramFixture.Find<CheckBox>(main, "RemoteControlmCheckBox").Text,
-                Field<ToolStripMenuItem>(main, "zh_CN_ToolStripMenuItem").Checked,
-                Field<ToolStripMenuItem>(main, "en_US_ToolStripMenuItem").Checked));
-        }
-
-        private static void ClickLanguage(string item)
-        {
-            ProgramFixture.OnUi(() => Field<ToolStripMenuItem>(ProgramFixture.Main, item).PerformClick());
+                Field<ToolStripMenuItem>("zh_CN_ToolStripMenuItem", main).Checked,
+                Field<ToolStripMenuItem>("en_US_ToolStripMenuItem", main).Checked));
         }
 
         [Fact]
         public void TrayLanguageSwitchesTheTextsToChineseAndBackAndSavesTheChoice()
         {
-            ClickLanguage("zh_CN_ToolStripMenuItem");
+            ClickItem("zh_CN_ToolStripMenuItem");
             Assert.Equal("设置|退出|信息|远程控制|True|False", Texts());
             Assert.Equal("zh-CN", DefaultLanguage.GetValue(SettingsDefault));
 
-            ClickLanguage("en_US_ToolStripMenuItem");
+            ClickItem("en_US_ToolStripMenuItem");
             Assert.Equal("Setup|Exit|Info|Remote Control|False|True", Texts());
             Assert.Equal("en-US", DefaultLanguage.GetValue(SettingsDefault));
         }
@@ -67,7 +58,7 @@ namespace WFSmartControl.Tests
             }
             finally
             {
-                ClickLanguage("en_US_ToolStripMenuItem");
+                ClickItem("en_US_ToolStripMenuItem");
             }
         }
     }

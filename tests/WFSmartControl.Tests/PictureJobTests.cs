@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CSDDCHelperAPILib;
 using CToolClassLib.Sys;
@@ -11,6 +10,7 @@ using WFSmartControl.SmartControlSetting.Data;
 using WFSmartControl.SmartControlUI;
 using Xunit;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
+using static WFSmartControl.Tests.ProgramFixture;
 using Ext = CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP;
 
 namespace WFSmartControl.Tests
@@ -30,7 +30,7 @@ namespace WFSmartControl.Tests
         /// <summary>Opens the Picture page as a user does; Dispose goes back to Setup, where the program opens.</summary>
         public PictureJobTests()
         {
-            ToolStripButton picture = Item(ProgramFixture.Main, "MaintoolSButton_Picture");
+            ToolStripButton picture = Field<ToolStripButton>("MaintoolSButton_Picture");
             ProgramFixture.OnUi(() => picture.PerformClick());
             pipSource = Pic.PIPPBPSource;
         }
@@ -39,19 +39,14 @@ namespace WFSmartControl.Tests
         {
             Tab("PictureFormattoolStripButton");
             Pic.PIPPBPSource = pipSource;
-            ToolStripButton setup = Item(ProgramFixture.Main, "MaintoolSButton_Setup");
+            ToolStripButton setup = Field<ToolStripButton>("MaintoolSButton_Setup");
             ProgramFixture.OnUi(() => setup.PerformClick());
-        }
-
-        private static ToolStripButton Item(Form form, string name)
-        {
-            return (ToolStripButton)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>Shows the page's tab of that tool strip button.</summary>
         private static void Tab(string name)
         {
-            ToolStripButton button = Item(Page, name);
+            ToolStripButton button = Field<ToolStripButton>(name, Page);
             ProgramFixture.OnUi(() => button.PerformClick());
         }
 
@@ -59,12 +54,6 @@ namespace WFSmartControl.Tests
         {
             WF_Picture page = Page;
             return ProgramFixture.OnUi(() => ProgramFixture.Find<T>(page, name));
-        }
-
-        private static int Monitor(object code)
-        {
-            int max = 0;
-            return DDCHelperAPI.getStandardDDCCIValue_CS(0, (eVCPOpCode_E)Convert.ToByte(code), ref max);
         }
 
         private static void Set(object code, int value)
@@ -77,20 +66,20 @@ namespace WFSmartControl.Tests
         {
             Tab("PictureFormattoolStripButton");
             RadioButton r4_3 = C<RadioButton>("PicFormatrButton__4_3"), r16_9 = C<RadioButton>("PicFormatrButton__16_9");
-            Assert.Equal(4, Monitor(eVCPOpCode_E.PictureFormat));
+            Assert.Equal(4, Vcp(eVCPOpCode_E.PictureFormat));
             Assert.True(ProgramFixture.OnUi(() => r16_9.Checked));
 
             Click(r4_3);
-            Assert.Equal(2, Monitor(eVCPOpCode_E.PictureFormat));
+            Assert.Equal(2, Vcp(eVCPOpCode_E.PictureFormat));
             Assert.Equal(2, Pic.PictureFormat);
             Assert.True(ProgramFixture.OnUi(() => r4_3.Checked && !r16_9.Checked));
             // The monitor changes behind the page: choosing 4:3 again sends nothing.
             Set(eVCPOpCode_E.PictureFormat, 8);
             Click(r4_3);
-            Assert.Equal(8, Monitor(eVCPOpCode_E.PictureFormat));
+            Assert.Equal(8, Vcp(eVCPOpCode_E.PictureFormat));
 
             Click(r16_9);
-            Assert.Equal(4, Monitor(eVCPOpCode_E.PictureFormat));
+            Assert.Equal(4, Vcp(eVCPOpCode_E.PictureFormat));
         }
 
         [Theory]
@@ -106,12 +95,12 @@ namespace WFSmartControl.Tests
             int value = new[] { 30, 31, 32 }.First(v => v != scannedValue && v != ProgramFixture.OnUi(() => trackBar.Value));
 
             ProgramFixture.OnUi(() => trackBar.Value = value);
-            ProgramFixture.WaitFor(() => Monitor(code) == value);
+            ProgramFixture.WaitFor(() => Vcp(code) == value);
             Settle();
             Assert.Equal(value.ToString(), ProgramFixture.OnUi(() => valueLabel.Text));
 
             Click(C<MetroButton>(reset));
-            ProgramFixture.WaitFor(() => Monitor(code) == scannedValue);
+            ProgramFixture.WaitFor(() => Vcp(code) == scannedValue);
             Settle();
             Assert.Equal(scannedValue, ProgramFixture.OnUi(() => trackBar.Value));
             Assert.Equal(scannedValue.ToString(), ProgramFixture.OnUi(() => valueLabel.Text));
@@ -140,25 +129,22 @@ namespace WFSmartControl.Tests
         {
             Tab("ResolutiontoolStripButton");
             CheckBox notifier = C<CheckBox>("ResolutionmCheckBox_ResolutionNotifier");
-            MethodInfo onClick = typeof(CheckBox).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            Assert.Equal(2, Monitor(Ext.ResolutionNotifier));
+            Assert.Equal(2, Vcp(Ext.ResolutionNotifier));
 
-            ProgramFixture.OnUi(() => onClick.Invoke(notifier, new object[] { EventArgs.Empty }));
-            Settle();
-            Assert.Equal(0, Monitor(Ext.ResolutionNotifier));
+            Click(notifier);
+            Assert.Equal(0, Vcp(Ext.ResolutionNotifier));
             Assert.False(Pic.ResolutionNotifier);
             Assert.False(ProgramFixture.OnUi(() => notifier.Checked));
 
-            ProgramFixture.OnUi(() => onClick.Invoke(notifier, new object[] { EventArgs.Empty }));
-            Settle();
-            Assert.Equal(2, Monitor(Ext.ResolutionNotifier));
+            Click(notifier);
+            Assert.Equal(2, Vcp(Ext.ResolutionNotifier));
             Assert.True(ProgramFixture.OnUi(() => notifier.Checked));
         }
 
         [Fact]
         public void InputSourceVGAReachesTheMonitorAndShowsTheVGASettingsAlsoAfterPIPUse()
         {
-            int before = Monitor(eVCPOpCode_E.InputSource);
+            int before = Vcp(eVCPOpCode_E.InputSource);
             // A sub-window input chosen in PIP mode stays in the input value's high byte after PIP is off.
             Tab("PIPPBPtoolStripButton");
             Click(C<RadioButton>("radioButton__PIP"));
@@ -170,7 +156,7 @@ namespace WFSmartControl.Tests
             Assert.False(ProgramFixture.OnUi(() => vgaSetting.Visible || vga.Visible));
 
             Click(C<RadioButton>("radioButtonSource__VGA1"));
-            Assert.Equal(0x2101, Monitor(eVCPOpCode_E.InputSource));
+            Assert.Equal(0x2101, Vcp(eVCPOpCode_E.InputSource));
             Assert.Equal(0x01, Pic.Source);
             // Read back, as the re-read 4 s after the choice and a rescan do.
             Page.RescanUIIni();
@@ -187,7 +173,7 @@ namespace WFSmartControl.Tests
         public void VGASlidersReachTheMonitorAndAutoAdjustShowsWhatTheMonitorFound()
         {
             Tab("SourcetoolStripButton");
-            int before = Monitor(eVCPOpCode_E.InputSource);
+            int before = Vcp(eVCPOpCode_E.InputSource);
             Click(C<RadioButton>("radioButtonSource__VGA1"));
             Click(C<Button>("metroButtonVGASetting"));
             var sliders = new[] { eVCPOpCode_E.Clock, eVCPOpCode_E.Phase, eVCPOpCode_E.HorizontalPosition, eVCPOpCode_E.VerticalPosition }
@@ -197,7 +183,7 @@ namespace WFSmartControl.Tests
             foreach (var slider in sliders)
             {
                 ProgramFixture.OnUi(() => slider.bar.Value = 40);
-                ProgramFixture.WaitFor(() => Monitor(slider.code) == 40);
+                ProgramFixture.WaitFor(() => Vcp(slider.code) == 40);
                 Settle();
                 Assert.Equal("40", ProgramFixture.OnUi(() => slider.label.Text));
             }
@@ -205,7 +191,7 @@ namespace WFSmartControl.Tests
             Click(C<Button>("VGAmButton__AutoAdjust"));
             // The monitor's stand-in puts its timing values back to 50; the page reads them 6 s after the command.
             ProgramFixture.WaitFor(() => sliders.All(slider => ProgramFixture.OnUi(() => slider.bar.Value) == 50));
-            Assert.All(sliders, slider => Assert.Equal(50, Monitor(slider.code)));
+            Assert.All(sliders, slider => Assert.Equal(50, Vcp(slider.code)));
             Assert.Equal(50, CSmartControlSetting.getInstance().CSmartControlVGA.Clock);
 
             Restore((int)eVCPOpCode_E.InputSource, before);
@@ -217,25 +203,25 @@ namespace WFSmartControl.Tests
             Tab("PIPPBPtoolStripButton");
             TableLayoutPanel size = C<TableLayoutPanel>("PIPPBPSizetableLayoutPanel"), location = C<TableLayoutPanel>("PIPPBPLocationtableLayoutPanel"),
                 input = C<TableLayoutPanel>("PIPPBPInputSourcetableLayoutPanel");
-            Assert.Equal(0, Monitor(Ext.PIPPBP));
+            Assert.Equal(0, Vcp(Ext.PIPPBP));
             Assert.False(ProgramFixture.OnUi(() => size.Enabled || location.Enabled || input.Enabled));
 
             Click(C<RadioButton>("radioButton__PIP"));
-            Assert.Equal(0x100, Monitor(Ext.PIPPBP));
-            Assert.Equal(0xFFFF, Monitor(Ext.PIPPBPApply));
+            Assert.Equal(0x100, Vcp(Ext.PIPPBP));
+            Assert.Equal(0xFFFF, Vcp(Ext.PIPPBPApply));
             Settle();
             Assert.True(ProgramFixture.OnUi(() => size.Enabled && location.Enabled && input.Enabled));
             Assert.True(ProgramFixture.OnUi(() => C<RadioButton>("radioButton__SMALL").Checked && C<RadioButton>("radioButton__UR").Checked));
 
             // PBP has no sub-window size or location.
             Click(C<RadioButton>("radioButton__PBP_1"));
-            Assert.Equal(0x200, Monitor(Ext.PIPPBP));
+            Assert.Equal(0x200, Vcp(Ext.PIPPBP));
             Settle();
             Assert.False(ProgramFixture.OnUi(() => size.Enabled || location.Enabled));
             Assert.True(ProgramFixture.OnUi(() => input.Enabled));
 
             Click(C<RadioButton>("radioButton__OFF"));
-            Assert.Equal(0, Monitor(Ext.PIPPBP));
+            Assert.Equal(0, Vcp(Ext.PIPPBP));
             Settle();
             Assert.False(ProgramFixture.OnUi(() => size.Enabled || location.Enabled || input.Enabled));
             Restore((int)Ext.PIPPBPApply, 0);
@@ -245,18 +231,18 @@ namespace WFSmartControl.Tests
         public void SubWindowInputSizeLocationAndSwapReachTheMonitor()
         {
             Tab("PIPPBPtoolStripButton");
-            int source = Monitor(eVCPOpCode_E.InputSource), window = Monitor(Ext.SubwindowLocation);
+            int source = Vcp(eVCPOpCode_E.InputSource), window = Vcp(Ext.SubwindowLocation);
             Click(C<RadioButton>("radioButton__PIP"));
 
             Click(C<RadioButton>("radioButton__HDMI2"));
-            Assert.Equal((0x22 << 8) | Pic.Source, Monitor(eVCPOpCode_E.InputSource));
+            Assert.Equal((0x22 << 8) | Pic.Source, Vcp(eVCPOpCode_E.InputSource));
             Click(C<RadioButton>("radioButton__MEDIUM"));
-            Assert.Equal(0x0102, Monitor(Ext.SubwindowLocation));
+            Assert.Equal(0x0102, Vcp(Ext.SubwindowLocation));
             Click(C<RadioButton>("radioButton__DL"));
-            Assert.Equal(0x0402, Monitor(Ext.SubwindowLocation));
+            Assert.Equal(0x0402, Vcp(Ext.SubwindowLocation));
             Assert.Equal(new[] { 2, 4, 0x22 }, new[] { Pic.PIPPBPSize, Pic.PIPPBPLocation, Pic.PIPPBPSource });
             Click(C<Button>("PIPPBPbutton__Swap"));
-            Assert.Equal(1, Monitor(Ext.SubwindowSwitchMainWindow));
+            Assert.Equal(1, Vcp(Ext.SubwindowSwitchMainWindow));
 
             Click(C<RadioButton>("radioButton__OFF"));
             Restore((int)eVCPOpCode_E.InputSource, source, (int)Ext.SubwindowLocation, window, (int)Ext.SubwindowSwitchMainWindow, 0, (int)Ext.PIPPBPApply, 0);
@@ -268,7 +254,7 @@ namespace WFSmartControl.Tests
             string caps = DDCHelperAPI.stMonitorCapPackage_t.strCapabilites;
             RadioButton[] formats = new[] { "1_1", "4_3", "16_9", "Wide", "Movie1", "Movie2" }.Select(n => C<RadioButton>("PicFormatrButton__" + n)).ToArray();
             CheckBox notifier = C<CheckBox>("ResolutionmCheckBox_ResolutionNotifier");
-            ToolStripButton formatPage = Item(Page, "PictureFormattoolStripButton"), pipPage = Item(Page, "PIPPBPtoolStripButton");
+            ToolStripButton formatPage = Field<ToolStripButton>("PictureFormattoolStripButton", Page), pipPage = Field<ToolStripButton>("PIPPBPtoolStripButton", Page);
             Func<bool[]> offered = () => ProgramFixture.OnUi(() => formats.Select(r => r.Enabled)
                 .Concat(new[] { notifier.Enabled, formatPage.Enabled, pipPage.Available }).ToArray());
             Entities.DevicesSupport.CSmartControlPicture support = SmartControlHelper.GetSupport().CSmartControlPicture;
@@ -324,7 +310,7 @@ namespace WFSmartControl.Tests
 
         private static void Click(Control control)
         {
-            ProgramFixture.OnUi((Action)(() => ((dynamic)control).PerformClick()));
+            ProgramFixture.Click(control);
             Settle();
         }
 

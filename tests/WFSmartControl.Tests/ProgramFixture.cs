@@ -3,10 +3,13 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using CSDDCHelperAPILib;
 using WFSmartControl.Services;
 using WFSmartControl.SmartControlUI;
+using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
 
 namespace WFSmartControl.Tests
 {
@@ -19,6 +22,12 @@ namespace WFSmartControl.Tests
     {
         private static readonly object startLock = new object();
         private static Thread programThread;
+
+        /// <summary>Program.Main's thread: it ends when the program's message loop does.</summary>
+        public static Thread ProgramThread
+        {
+            get { Start(); return programThread; }
+        }
 
         public static SmartControl Main
         {
@@ -73,6 +82,36 @@ namespace WFSmartControl.Tests
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>A private field of the owner (the main window when none is given), e.g. one of its controls.</summary>
+        public static T Field<T>(string name, object owner = null)
+        {
+            owner = owner ?? Main;
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
+        /// A mouse click on the control, or on its child of that name: OnClick (a radio or check box changes its
+        /// state, then Click is raised), whatever page is shown.
+        /// </summary>
+        public static void Click(Control control, string name = null)
+        {
+            OnUi(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(name == null ? control : Find<Control>(control, name), new object[] { EventArgs.Empty }));
+        }
+
+        /// <summary>Chooses an item of the main window's tool strips or tray menu.</summary>
+        public static void ClickItem(string name)
+        {
+            OnUi(() => Field<ToolStripItem>(name).PerformClick());
+        }
+
+        /// <summary>The value of a VCP code (an eVCPOpCode_E, an extended code or a number) on the first monitor.</summary>
+        public static int Vcp(object code)
+        {
+            int max = 0;
+            return DDCHelperAPI.getStandardDDCCIValue_CS(0, (eVCPOpCode_E)Convert.ToByte(code), ref max);
         }
     }
 }

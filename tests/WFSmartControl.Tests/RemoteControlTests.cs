@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CSDDCHelperAPILib;
@@ -17,6 +16,7 @@ using WFSmartControl.SmartControlSetting;
 using WFSmartControl.SmartControlUI;
 using Xunit;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
+using static WFSmartControl.Tests.ProgramFixture;
 
 namespace WFSmartControl.Tests
 {
@@ -139,12 +139,6 @@ namespace WFSmartControl.Tests
             return Newtonsoft.Json.Linq.JObject.Parse(server.Sent("SEND", "/zalmenia/terminal/deviceSetting").Last().Body);
         }
 
-        private static int Vcp(eVCPOpCode_E code)
-        {
-            int max = 0;
-            return DDCHelperAPI.getStandardDDCCIValue_CS(0, code, ref max);
-        }
-
         private static CWinSysDisplay.CCurDisplaySetting Mode()
         {
             var mode = new CWinSysDisplay.CCurDisplaySetting();
@@ -157,13 +151,6 @@ namespace WFSmartControl.Tests
             return ProgramFixture.OnUi(() => ProgramFixture.Find<T>(ProgramFixture.Main, name));
         }
 
-        /// <summary>A mouse click: OnClick (a check box changes its state, then Click is raised).</summary>
-        private static void Click(string name)
-        {
-            ProgramFixture.OnUi(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(ProgramFixture.Find<Control>(ProgramFixture.Main, name), new object[] { EventArgs.Empty }));
-        }
-
         private static void Apply(string address, string portText)
         {
             ProgramFixture.OnUi(() =>
@@ -171,7 +158,7 @@ namespace WFSmartControl.Tests
                 ProgramFixture.Find<TextBox>(ProgramFixture.Main, "RemoteControltextBox__IPAddress").Text = address;
                 ProgramFixture.Find<TextBox>(ProgramFixture.Main, "RemoteControltextBox__Port").Text = portText;
             });
-            Click("RemoteControlmButton__Apply");
+            Click(ProgramFixture.Main, "RemoteControlmButton__Apply");
         }
 
         private static bool Idle()
@@ -186,7 +173,7 @@ namespace WFSmartControl.Tests
             Assert.Equal("ws://127.0.0.1:" + server.Port + "/sc-api/zalmenia-websocket", CRequestLink.getCRequestLink().getUrlLink());
             // The box shows the link as it is now (a rescan while an earlier test was connected ticked it).
             ProgramFixture.WaitFor(() => !Find<CheckBox>("RemoteControlmCheckBox").Checked);
-            Click("RemoteControlmCheckBox");
+            Click(ProgramFixture.Main, "RemoteControlmCheckBox");
             ProgramFixture.WaitFor(() => Find<Label>("RemoteControllabel__State").Text == "Connected");
             ProgramFixture.WaitFor(() => server.Sent("SEND").Count >= 3 && server.Sent("SUBSCRIBE").Count >= 4);
             Assert.Equal("CONNECT", server.Frames[0].Command);
@@ -195,7 +182,7 @@ namespace WFSmartControl.Tests
             Assert.True(Find<CheckBox>("RemoteControlmCheckBox").Checked);
             Assert.True(Live.CSmartControlCfg.isRemoteControlOn);
 
-            Click("RemoteControlmCheckBox");
+            Click(ProgramFixture.Main, "RemoteControlmCheckBox");
             ProgramFixture.WaitFor(() => Find<Label>("RemoteControllabel__State").Text == "Not connected");
             Assert.False(Live.CSmartControlCfg.isRemoteControlOn);
             Assert.False(Find<CheckBox>("RemoteControlmCheckBox").Checked);
@@ -231,7 +218,7 @@ namespace WFSmartControl.Tests
                     + "\"CSmartControlCfg\":{\"Volume\":55,\"Mute\":true},\"CSmartControlPowerManage\":{\"PowerSavingCheck\":true,\"IdleTimer\":10}}");
                 Assert.Equal(new[] { 40, 60, 2, 0x0B, 30, 40, 60, 0x8C, 45, 55, 1 }, new[] { eVCPOpCode_E.Brightness, eVCPOpCode_E.Contrast,
                     eVCPOpCode_E.Display_Format, eVCPOpCode_E.Select_Color_Preset, eVCPOpCode_E.RedVideoGain, eVCPOpCode_E.GreenVideoGain,
-                    eVCPOpCode_E.BlueVideoGain, eVCPOpCode_E.Gamma, eVCPOpCode_E.BlackLevel, eVCPOpCode_E.AudioSpeakerVolume, eVCPOpCode_E.AudioMute }.Select(Vcp));
+                    eVCPOpCode_E.BlueVideoGain, eVCPOpCode_E.Gamma, eVCPOpCode_E.BlackLevel, eVCPOpCode_E.AudioSpeakerVolume, eVCPOpCode_E.AudioMute }.Select(c => Vcp(c)));
                 Assert.Equal("{\"topic\":\"/zalmenia/user/topic/config\",\"action\":\"executed\",\"id\":\"c1\",\"status\":2}", Ack("c1", "executed"));
                 Assert.Equal("User1", (string)Reported()["CSmartControlColor"]["ColorTemplate"]);
                 Assert.Equal(55, (int)Reported()["CSmartControlCfg"]["Volume"]);
@@ -250,7 +237,7 @@ namespace WFSmartControl.Tests
                 ProgramFixture.WaitFor(() => Live.CSmartControlPicture.Brightness == 70 && Idle(), 30000);
                 Assert.Equal(new[] { 70, 50, 5, 50, 0x78, 50, 30, 2 }, new[] { eVCPOpCode_E.Brightness, eVCPOpCode_E.Contrast,
                     eVCPOpCode_E.Select_Color_Preset, eVCPOpCode_E.RedVideoGain, eVCPOpCode_E.Gamma, eVCPOpCode_E.BlackLevel,
-                    eVCPOpCode_E.AudioSpeakerVolume, eVCPOpCode_E.AudioMute }.Select(Vcp));
+                    eVCPOpCode_E.AudioSpeakerVolume, eVCPOpCode_E.AudioMute }.Select(c => Vcp(c)));
                 ProgramFixture.WaitFor(() => (int)Reported()["CSmartControlPicture"]["Brightness"] == 70 && (int)Reported()["CSmartControlCfg"]["Volume"] == 30);
             }
             finally
@@ -301,7 +288,7 @@ namespace WFSmartControl.Tests
         [Fact]
         public void AnAnnounceShowsABalloon()
         {
-            NotifyIcon notifyIcon = (NotifyIcon)typeof(SmartControl).GetField("notifyIcon", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ProgramFixture.Main);
+            NotifyIcon notifyIcon = Field<NotifyIcon>("notifyIcon");
             int balloons = 0;
             EventHandler shown = (s, e) => balloons++;
             notifyIcon.BalloonTipShown += shown;

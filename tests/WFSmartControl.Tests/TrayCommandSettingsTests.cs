@@ -14,6 +14,7 @@ using WFSmartControl.SmartControlSetting;
 using WFSmartControl.SmartControlUI;
 using Xunit;
 using static CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd;
+using static WFSmartControl.Tests.ProgramFixture;
 using Topology = CSystemLib.User32.DisplayConfig.DisplayConfigTopologyId;
 
 namespace WFSmartControl.Tests
@@ -23,34 +24,17 @@ namespace WFSmartControl.Tests
     {
         private const string RunKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
 
-        private static T Field<T>(string name, object owner = null)
-        {
-            owner = owner ?? ProgramFixture.Main;
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Click(string item)
-        {
-            ProgramFixture.OnUi(() => Field<ToolStripMenuItem>(item).PerformClick());
-        }
-
         /// <summary>Tray ▸ Rescan, then waits for the scan's work to end (the page is enabled again).</summary>
         private static void Rescan()
         {
-            Click("MainTraytoolStripMenuItem__Rescan");
+            ClickItem("MainTraytoolStripMenuItem__Rescan");
             ProgramFixture.WaitFor(() => ProgramFixture.OnUi(() => Field<ToolStripContainer>("toolStripContainer2").Enabled), 60000);
-        }
-
-        private static int Brightness()
-        {
-            int iMax = 0;
-            return DDCHelperAPI.getStandardDDCCIValue_CS(0, eVCPOpCode_E.Brightness, ref iMax);
         }
 
         [Fact]
         public void RescanShowsTheMonitorsValueAndResetRestoresTheValueOfThatScan()
         {
-            int before = Brightness();
+            int before = Vcp(eVCPOpCode_E.Brightness);
             TrackBar bar = ProgramFixture.OnUi(() => ProgramFixture.Find<TrackBar>(WinformUIService.Picture, "BrightnessmTrackBar"));
             try
             {
@@ -59,14 +43,14 @@ namespace WFSmartControl.Tests
                 Rescan();
                 Assert.Equal(33, ProgramFixture.OnUi(() => bar.Value));
                 ProgramFixture.OnUi(() => bar.Value = 60);
-                ProgramFixture.WaitFor(() => Brightness() == 60);
+                ProgramFixture.WaitFor(() => Vcp(eVCPOpCode_E.Brightness) == 60);
                 ProgramFixture.OnUi(() =>
                 {
                     Field<ToolStripButton>("MaintoolSButton_Picture").Checked = true;
                     Field<ToolStripButton>("BrightnesstoolStripButton", WinformUIService.Picture).Checked = true;
                     ProgramFixture.Find<Button>(WinformUIService.Picture, "BrightmButton_Reset").PerformClick();
                 });
-                ProgramFixture.WaitFor(() => Brightness() == 33);
+                ProgramFixture.WaitFor(() => Vcp(eVCPOpCode_E.Brightness) == 33);
                 Assert.Equal(33, ProgramFixture.OnUi(() => bar.Value));
             }
             finally
@@ -82,9 +66,9 @@ namespace WFSmartControl.Tests
         {
             try
             {
-                Click("toolStripMenuItem__Clone");
+                ClickItem("toolStripMenuItem__Clone");
                 Assert.Equal(Topology.Clone, DisplayConfig.GetCurrentMonitorMode());
-                Click("toolStripMenuItem__Extend");
+                ClickItem("toolStripMenuItem__Extend");
                 Assert.Equal(Topology.Extend, DisplayConfig.GetCurrentMonitorMode());
                 Assert.Contains("<MultiDisplay>Extend</MultiDisplay>", File.ReadAllText(CXMLConfigManage.sConfigFileName));
                 Assert.True(ProgramFixture.OnUi(() => Field<ToolStripMenuItem>("toolStripMenuItem__Extend").Checked));
@@ -96,9 +80,9 @@ namespace WFSmartControl.Tests
             }
             finally
             {
-                Click("toolStripMenuItem__Extend");
+                ClickItem("toolStripMenuItem__Extend");
                 // "Exit" keeps no topology: it is saved and nothing is applied.
-                Click("toolStripMenuItem__Exit");
+                ClickItem("toolStripMenuItem__Exit");
             }
             Assert.Contains("<MultiDisplay>Exit</MultiDisplay>", File.ReadAllText(CXMLConfigManage.sConfigFileName));
             Assert.Equal(Topology.Extend, DisplayConfig.GetCurrentMonitorMode());
@@ -113,14 +97,14 @@ namespace WFSmartControl.Tests
             object before = entry();
             try
             {
-                Click("MainTraytoolStripMenuItem_BootStartUp");
+                ClickItem("MainTraytoolStripMenuItem_BootStartUp");
                 Assert.Equal(AppDomain.CurrentDomain.BaseDirectory + name, entry());
                 Assert.Contains("<bBootStartUp>true</bBootStartUp>", File.ReadAllText(CXMLConfigManage.sConfigFileName));
                 Assert.True(ProgramFixture.OnUi(() => Field<ToolStripMenuItem>("MainTraytoolStripMenuItem_BootStartUp").Checked));
             }
             finally
             {
-                Click("MainTraytoolStripMenuItem_BootStartUp");
+                ClickItem("MainTraytoolStripMenuItem_BootStartUp");
             }
             Assert.Null(entry());
             Assert.Contains("<bBootStartUp>false</bBootStartUp>", File.ReadAllText(CXMLConfigManage.sConfigFileName));
@@ -177,7 +161,7 @@ namespace WFSmartControl.Tests
         public void CommandWindowSendsTheTypedBytesAndShowsTheReply()
         {
             SmartControl main = ProgramFixture.Main;
-            int before = Brightness();
+            int before = Vcp(eVCPOpCode_E.Brightness);
             WF_Command command = ProgramFixture.OnUi(() =>
             {
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -194,7 +178,7 @@ namespace WFSmartControl.Tests
                     ProgramFixture.Find<RichTextBox>(command, "richTextBox_Get").Text = "01 10";
                     ProgramFixture.Find<Button>(command, "button_Get").PerformClick();
                 });
-                Assert.Equal(42, Brightness());
+                Assert.Equal(42, Vcp(eVCPOpCode_E.Brightness));
                 // The Get VCP reply: 02, result, code, type, maximum 0x0064, current 0x002A.
                 ProgramFixture.WaitFor(() => ProgramFixture.OnUi(() => recv.Text) == "020010000064002A");
 
@@ -236,6 +220,25 @@ namespace WFSmartControl.Tests
             Assert.True(WF_Base.CheckNameIsSame("Wide", "PictureFormat__Wide"));
             Assert.True(WF_Base.CheckNameIsSame("PicFormatrButton__16_9", "PictureFormat__16_9"));
             Assert.Equal("Color__User1", WF_Base.GetEnumNameByControlName("ColorTemprButton__User1", typeof(CSmartControlBRISALIOExtCmd.Color_E)));
+        }
+    }
+
+    /// <summary>Tray ▸ Exit, which ends the program for all tests: ExitLastOrderer runs it last.</summary>
+    public class TrayExitTests
+    {
+        [Fact]
+        public void ExitSavesTheSettingsTakesTheIconOutOfTheTrayAndEndsTheProgram()
+        {
+            NotifyIcon icon = Field<NotifyIcon>("notifyIcon");
+            bool disposed = false;
+            icon.Disposed += (s, e) => disposed = true;
+            File.Delete(CXMLConfigManage.sConfigFileName);
+
+            ClickItem("MainTraytoolStripMenuItem__Exit");
+            Assert.True(ProgramThread.Join(10000));
+            Assert.True(File.Exists(CXMLConfigManage.sConfigFileName));
+            // Under Mono an icon left to its finalizer keeps the process from ending, or ends it with an exception.
+            Assert.True(disposed);
         }
     }
 }

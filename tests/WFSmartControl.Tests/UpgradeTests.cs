@@ -14,6 +14,7 @@ using CStorageLib.ConfigSetting;
 using UpgradeConfig;
 using WFSmartControl.SmartControlUI;
 using Xunit;
+using static WFSmartControl.Tests.ProgramFixture;
 
 namespace WFSmartControl.Tests
 {
@@ -116,12 +117,12 @@ namespace WFSmartControl.Tests
         {
             using (var server = new UpdateServer("{\"error\":\"no update\",\"data\":null}", null))
             {
-                ClickAutoUpgrade();
+                ClickItem("MainTraytoolStripMenuItem__AutoUpgrade");
                 Assert.False(ProgramFixture.OnUi(() => Field<System.Windows.Forms.Timer>("timerUpgradeCheck").Enabled));
                 ProgramFixture.OnUi(() => typeof(SmartControl).GetMethod("timerUpgradeIni", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(ProgramFixture.Main, null));
                 Thread.Sleep(1000);
-                ClickAutoUpgrade();
+                ClickItem("MainTraytoolStripMenuItem__AutoUpgrade");
                 ProgramFixture.WaitFor(() => server.Requests.Count > 0 && !Field<Thread>("threadGMenu_VersionCheck").IsAlive);
 
                 Assert.Single(server.Requests);
@@ -178,16 +179,6 @@ namespace WFSmartControl.Tests
             }
         }
 
-        private static T Field<T>(string name)
-        {
-            return (T)typeof(SmartControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ProgramFixture.Main);
-        }
-
-        private static void ClickAutoUpgrade()
-        {
-            ProgramFixture.OnUi(() => Field<ToolStripMenuItem>("MainTraytoolStripMenuItem__AutoUpgrade").PerformClick());
-        }
-
         /// <summary>
         /// Turns tray ▸ AutoUpgrade off and on again, as the user does, with Upgrade/ present; the check answers
         /// reply, the package is a zip of UpgradeMarker.txt (or missing). Once the check and any download are over,
@@ -211,8 +202,8 @@ namespace WFSmartControl.Tests
             {
                 using (var server = new UpdateServer(reply, servePackage ? zip : null))
                 {
-                    ClickAutoUpgrade();
-                    ClickAutoUpgrade();
+                    ClickItem("MainTraytoolStripMenuItem__AutoUpgrade");
+                    ClickItem("MainTraytoolStripMenuItem__AutoUpgrade");
                     ProgramFixture.WaitFor(() => server.Requests.Count > 0 && !Field<Thread>("threadGMenu_VersionCheck").IsAlive);
                     Thread download = Field<Thread>("threadProcDownload");
                     ProgramFixture.WaitFor(() => download == null || !download.IsAlive);
