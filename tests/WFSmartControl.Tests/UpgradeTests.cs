@@ -59,7 +59,9 @@ namespace WFSmartControl.Tests
                     };
                     foreach (var key in keys) Assert.Equal(key.Value, ConfigAppSettings.GetConfigValue(ConfigFile, key.Key));
                     Assert.Equal(10, File.ReadAllText(ConfigFile).Split(new[] { "<add key=" }, StringSplitOptions.None).Length - 1);
-                    ProgramFixture.WaitFor(() => balloons == 1, 5000);
+                    // Shown by the UI thread, where Mono paints it and takes it down (made on another, it would stay over the tray icon).
+                    ProgramFixture.WaitFor(() => balloons == 1 && ProgramFixture.OnUi(() => Application.OpenForms.Cast<Form>()
+                        .Any(f => f.Text.StartsWith("NewVersion:1.0.0.2") && !f.InvokeRequired)), 5000);
                     Assert.Equal("1.0.0.2", Field<string>("sHaveDownloadPackageVersion"));
                 });
             }

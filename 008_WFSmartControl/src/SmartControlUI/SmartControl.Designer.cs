@@ -1926,8 +1926,8 @@ namespace WFSmartControl.SmartControlUI
             }
             if (downloadFileList.Count == 0 && !string.IsNullOrEmpty(sNewVersionName))
             {
-                notifyIconShowBalloonTip(Application.ProductName, String.Format("NewVersion:{0}\r\n{1}", sNewVersionName, "The Next Launch Will Be Applied")
-                    , ToolTipIcon.Info, true, 2);
+                string sBalloonText = String.Format("NewVersion:{0}\r\n{1}", sNewVersionName, "The Next Launch Will Be Applied");
+                BeginInvoke(new Action(() => notifyIconShowBalloonTip(Application.ProductName, sBalloonText, ToolTipIcon.Info, true, 2)));
                 sHaveDownloadPackageVersion = sNewVersionName;
                 LogManager.GetLogger(LOG_TAG).Info("Success");
             }
