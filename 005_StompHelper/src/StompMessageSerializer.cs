@@ -30,9 +30,9 @@ namespace StompHelper
             // Headers end at the first empty line or at end of input.
             while (!string.IsNullOrEmpty(line))
             {
-                var values = line.Split(':');
-                // A line must split into exactly two parts, so a line whose value contains a colon
-                // is skipped; a repeated key keeps the last value.
+                var values = line.Split(new[] { ':' }, 2);
+                // A line splits at its first colon, so a value may hold colons of its own; a line
+                // without a colon is skipped and a repeated key keeps the last value.
                 if (values.Length == 2)
                     headers[values[0].Trim()] = values[1].Trim();
                 line = sr.ReadLine() ?? string.Empty;

@@ -25,15 +25,15 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
-        public void DeserializeSkipsHeaderWhoseValueHoldsAColonAndKeepsTheLastOfARepeatedKey()
+        public void DeserializeKeepsTheColonsOfAHeaderValueAndTheLastOfARepeatedKey()
         {
             StompMessage back = new StompMessageSerializer().Deserialize(
                 "MESSAGE\ndestination:/topic/a\nserver:host:9010\ndestination:/topic/b\n\nbody\r\n\0");
 
-            Assert.Null(back["server"]);
+            Assert.Equal("host:9010", back["server"]);
             Assert.Equal("/topic/b", back["destination"]);
             Assert.Equal("body", back.Body);
-            Assert.Equal(new Dictionary<string, string> { { "destination", "/topic/b" } }, back.Headers);
+            Assert.Equal(new Dictionary<string, string> { { "destination", "/topic/b" }, { "server", "host:9010" } }, back.Headers);
         }
     }
 }
