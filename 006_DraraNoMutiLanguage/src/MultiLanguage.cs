@@ -169,8 +169,10 @@ namespace DraraNo.MutiLanguage
                         toolStripButton.Font = new Font(sFontFamily, toolStripButton.Font.Size, toolStripButton.Font.Style);
                     }
                     resources.ApplyResources(toolStripButton, toolStripButton.Name);
-                    // A new Graphics is created for every button and never disposed here.
-                    AutoMultiline(toolStripButton, toolStrip.CreateGraphics());
+                    using (Graphics graphics = toolStrip.CreateGraphics())
+                    {
+                        AutoMultiline(toolStripButton, graphics);
+                    }
                 }
             }
 
@@ -224,9 +226,8 @@ namespace DraraNo.MutiLanguage
             if (sizeF.Width > toolStripButton.Size.Width)
             {
                 StringBuilder stringBuilder = new StringBuilder();
-                // Splits on single spaces only, so a caption with no spaces stays on one line. The
-                // first word wider than the button is prefixed with a line break, which produces a
-                // leading empty line.
+                // Splits on single spaces only, so a caption with no spaces stays on one line. A word
+                // that does not fit starts a new line, unless it is the first word.
                 String[] sArray = toolStripButton.Text.Split(' ');
                 foreach (String s in sArray)
                 {
@@ -237,9 +238,7 @@ namespace DraraNo.MutiLanguage
                     }
                     else
                     {
-                        // A wrapped word gets no trailing space, so the next word that fits is
-                        // appended directly after it without a separator.
-                        stringBuilder.Append("\r\n" + s);
+                        stringBuilder.Append((stringBuilder.Length > 0 ? "\r\n" : "") + s + " ");
                     }
                 }
                 toolStripButton.Text = stringBuilder.ToString();
