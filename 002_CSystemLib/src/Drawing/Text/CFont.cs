@@ -32,6 +32,7 @@ namespace CSystemLib.Drawing.Text
                     G_sFontFamily = null;
                     GC.Collect();
                 }
+                fontTest.Dispose();
             }
             catch (Exception)
             {
