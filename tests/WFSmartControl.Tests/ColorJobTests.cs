@@ -55,6 +55,10 @@ namespace WFSmartControl.Tests
             ProgramFixture.WaitFor(() => Vcp(0x14) == 8);
             Assert.True(Get<RadioButton>("ColorTemprButton__9300K").Checked);
             Assert.Equal(8, Live.CSmartControlColor.ColorTemplate);
+            // Applied again, as a remote command does, the page's preset button stays checked (9300K is not the last).
+            Page.UIIni();
+            ProgramFixture.OnUi(() => { });
+            Assert.True(ProgramFixture.OnUi(() => Field<ToolStripButton>("ColorTemplatetoolStripButton", Page).Checked));
 
             Click(Page, "ColorTemprButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Color_E), before));
             ProgramFixture.WaitFor(() => Live.CSmartControlColor.ColorTemplate == before);
@@ -174,6 +178,9 @@ namespace WFSmartControl.Tests
         public void GameSyncAppliesTheModeOfTheApplicationInFrontAndTheDesktopsModeOtherwise()
         {
             int before = Vcp(0xE4);
+            // An empty saved list is read as no entries.
+            Live.CSmartControlColor.GameSyncAppListJson = "";
+            Page.GameSyncChgModeLoadAppListIni();
             // The desktop's mode, chosen in its row of the list as the user does: Open, then a mode.
             ProgramFixture.OnUi(() =>
             {

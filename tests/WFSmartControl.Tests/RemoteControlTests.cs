@@ -228,10 +228,11 @@ namespace WFSmartControl.Tests
                     && ProgramFixture.Find<RadioButton>(WinformUIService.Color, "DisplayGammaradioButton__2_4").Checked
                     && ProgramFixture.Find<MetroFramework.Controls.MetroTrackBar>(WinformUIService.ECOPower, "PowerSchedulemTrackBar__IdleTimer").Value == 10));
 
-                Push(Config, "c2", "customize", "{\"CSmartControlCfg\":{\"Orientation\":180},\"CSmartControlPicture\":{\"Resolution\":\"1680x1050-60\"}}");
-                Assert.Equal("180°", Mode().curOrientation);
-                Assert.Equal("1680x1050-60", Mode().curResolutionDisplayFrequency);
-                Assert.Equal(180, (int)Reported()["CSmartControlCfg"]["Orientation"]);
+                // A landscape resolution with a turn to portrait is applied turned.
+                Push(Config, "c2", "customize", "{\"CSmartControlCfg\":{\"Orientation\":90},\"CSmartControlPicture\":{\"Resolution\":\"1680x1050-60\"}}");
+                Assert.Equal("90°", Mode().curOrientation);
+                Assert.Equal("1050x1680-60", Mode().curResolutionDisplayFrequency);
+                Assert.Equal(90, (int)Reported()["CSmartControlCfg"]["Orientation"]);
 
                 Push(Config, "c3", "reset", "{}");
                 ProgramFixture.WaitFor(() => Live.CSmartControlPicture.Brightness == 70 && Idle(), 30000);
@@ -321,6 +322,30 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
+        public void AChangeDuringAReportOrAfterAReportThatFailedIsReportedToo()
+        {
+            Action report = SmartControlHelper.SettingChanged;
+            var gate = new System.Threading.SemaphoreSlim(0);
+            int runs = 0;
+            SmartControlHelper.SettingChanged = () => { if (System.Threading.Interlocked.Increment(ref runs) == 1) throw new InvalidOperationException(); gate.Wait(); };
+            try
+            {
+                for (int change = 1; change <= 4; change++)
+                {
+                    SmartControlHelper.OnSettingChanged();
+                    if (change > 2) gate.Release();
+                    ProgramFixture.WaitFor(() => runs == change, 5000);
+                }
+            }
+            finally
+            {
+                gate.Release(4);
+                ProgramFixture.WaitFor(() => !SmartControlHelper.isDo);
+                SmartControlHelper.SettingChanged = report;
+            }
+        }
+
+        [Fact]
         public void StoppingTheServerMakesTheClientRetryAndItReconnectsWhenTheServerIsBack()
         {
             Connect();
@@ -362,7 +387,7 @@ namespace WFSmartControl.Tests
         public void AnAddressOrAPortTheCodeRefusesIsRefused()
         {
             string url = CRequestLink.getCRequestLink().getUrlLink();
-            foreach (string[] refused in new[] { new[] { "224.0.0.1", "65535" }, new[] { "1.2.3", "-1" }, new[] { "127.0.0.256", "port" } })
+            foreach (string[] refused in new[] { new[] { "224.0.0.1", "65536" }, new[] { "1.2.3", "-1" }, new[] { "127.0.0.256", "port" } })
             {
                 Apply(refused[0], refused[1]);
                 Assert.Equal(url, CRequestLink.getCRequestLink().getUrlLink());

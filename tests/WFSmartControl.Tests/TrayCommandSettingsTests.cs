@@ -146,6 +146,12 @@ namespace WFSmartControl.Tests
                 File.WriteAllText(CXMLConfigManage.sConfigFileName, "<CSmartControlSetting");
                 live.CSmartControlSettingLoadXML();
                 Assert.Same(live, CSmartControlSetting.getInstance());
+
+                // A close for the system's shutdown is not held back.
+                var shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+                ProgramFixture.OnUi(() => typeof(SmartControl).GetMethod("SmartControl_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(main, new object[] { main, shutdown }));
+                Assert.False(shutdown.Cancel);
             }
             finally
             {

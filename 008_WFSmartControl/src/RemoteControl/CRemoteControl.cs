@@ -405,6 +405,12 @@ namespace WFSmartControl.RemoteControl
         {
             try
             {
+                // A socket left from an earlier link is closed first, so no two stay open.
+                if (null != ws)
+                {
+                    ws.OnClose -= ws_OnClose;
+                    ws.Close();
+                }
                 ws = new WebSocket(CRequestLink.getCRequestLink().getUrlLink());
                 ws.OnMessage += ws_OnMessage;
                 ws.OnClose += ws_OnClose;
@@ -421,7 +427,7 @@ namespace WFSmartControl.RemoteControl
                     CILogger.Logger.LogError(LOG_TAG, ex.ToString());
                 }
             }
-            if (ws.ReadyState != WebSocketState.Open)
+            if (!fnWebSocketIsConnect())
             {
                 if (null != CILogger.Logger)
                 {
@@ -483,7 +489,14 @@ namespace WFSmartControl.RemoteControl
                             break;
                         }
                         _resetEvent.WaitOne();
-                        fnTaskMethod();
+                        try
+                        {
+                            fnTaskMethod();
+                        }
+                        catch (Exception ex)
+                        {
+                            CILogger.Logger?.LogError(LOG_TAG, ex.ToString());
+                        }
                         Thread.Sleep(TimeSpan.FromSeconds(5));
                     }
                 }, _cancelToken);

@@ -93,11 +93,11 @@ namespace WFSmartControl.Services
                 WinformUIService.Picture.ResolutionmCheckBox_ResolutionNotifierUIIni(true);
                 Thread.Sleep(iDelayFun);
             }
-            // The resolution is changed only when the request names one, and it is passed on as
-            // received.
+            // The resolution is changed only when the request names one, and it is ordered to
+            // match the orientation that SetScreenRotate has just set.
             if (fields.ContainsKey("Resolution"))
             {
-                var Resolution = SmartControlHelper.GetField<string>(fields, "Resolution");
+                var Resolution = FormatResolution(SmartControlHelper.GetField<string>(fields, "Resolution"));
                 WinformUIService.Picture.ChangeResolution(Resolution);
                 WinformUIService.Picture.ResolutionmComboBox__ResolutionIni(true);
                 // A longer wait than iDelayFun, because a mode change takes longer to settle.

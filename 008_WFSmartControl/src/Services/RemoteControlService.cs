@@ -156,9 +156,9 @@ namespace WFSmartControl.Services
         public static bool SetPort(string port)
         {
             int value = -1;
-            // Enumerable.Range(0, 65535) covers 0-65534, so 65535 itself is rejected. A value
-            // equal to the current port also returns false and writes nothing.
-            if (!Int32.TryParse(port, out value) || !Enumerable.Range(0, 65535).Contains(value) || CRequestLink.getCRequestLink().port == port)
+            // Enumerable.Range(0, 65536) covers 0-65535. A value equal to the current port
+            // returns false and writes nothing.
+            if (!Int32.TryParse(port, out value) || !Enumerable.Range(0, 65536).Contains(value) || CRequestLink.getCRequestLink().port == port)
             {
                 return false;
             }

@@ -29,6 +29,7 @@ namespace WFSmartControl.Services
         public static Action SettingChanged = null;
         public static bool isDo = false;
         public static bool needDo = false;
+        private static readonly object oSettingChangedLock = new object();
 
         /// <summary>
         /// Builds the support report. Resolutions are always filled; every DDC/CI capability is
@@ -112,10 +113,9 @@ namespace WFSmartControl.Services
             {
                 try
                 {
-                    // The first two characters are dropped so the opcode's own hex digits are not
-                    // matched as a value. The match is a plain substring test, so a value such as
-                    // "01" also matches inside "A01".
-                    string cap = v.Substring(2);
+                    // The opcode's own hex digits are no value; a value must be one of the entry's
+                    // values.
+                    List<string> cap = StringDeal.CapabilitesVCPValues(v);
                     // The cast through dynamic lets enums with a non-int underlying type convert
                     // to a byte. An error on one value is logged and skipped, and the loop goes
                     // on.
@@ -433,29 +433,42 @@ namespace WFSmartControl.Services
         /// <summary>
         /// Coalesces change notifications: only one background run at a time. Calls that arrive
         /// during a run set needDo, which triggers one more run rather than one per call. The flags
-        /// are plain statics with no locking. Nothing runs while device writes are suspended.
+        /// are read and set under one lock, and a run that throws is logged and ends the same way.
+        /// Nothing runs while device writes are suspended.
         /// </summary>
         public static void OnSettingChanged()
         {
             if (WindowsMessageService.bStopSendToDevice) { return; }
             if (SettingChanged == null) { return; }
-            if (isDo == false)
+            lock (oSettingChangedLock)
             {
-                isDo = true;
-                Task.Run(() =>
+                if (isDo == false)
                 {
-                    SettingChanged();
-                    while (needDo)
+                    isDo = true;
+                    Task.Run(() =>
                     {
-                        SettingChanged();
-                        needDo = false;
-                    }
-                    isDo = false;
-                });
-            }
-            else
-            {
-                needDo = true;
+                        while (isDo)
+                        {
+                            try
+                            {
+                                SettingChanged();
+                            }
+                            catch (Exception exp)
+                            {
+                                LogManager.GetLogger(LOG_TAG).Error(exp.ToString());
+                            }
+                            lock (oSettingChangedLock)
+                            {
+                                isDo = needDo;
+                                needDo = false;
+                            }
+                        }
+                    });
+                }
+                else
+                {
+                    needDo = true;
+                }
             }
         }
     }

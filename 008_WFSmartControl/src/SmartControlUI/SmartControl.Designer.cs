@@ -1867,11 +1867,12 @@ namespace WFSmartControl.SmartControlUI
             try
             {
 
-                Stream myStream = webClient.OpenRead(sHttpRequest);
-                StreamReader sr = new StreamReader(myStream);
-                string sReader = sr.ReadToEnd();
-                myStream.Close();
-                sr.Close();
+                string sReader;
+                using (Stream myStream = webClient.OpenRead(sHttpRequest))
+                using (StreamReader sr = new StreamReader(myStream))
+                {
+                    sReader = sr.ReadToEnd();
+                }
                 CResponPackage_c =
                        JsonConvert.DeserializeObject<CResponPackage>(sReader);
 
@@ -1966,6 +1967,7 @@ namespace WFSmartControl.SmartControlUI
                 {
                     if (0 == i)
                     {
+                        sNewVersionName = String.Empty;
                         LogManager.GetLogger(LOG_TAG).Error("UnZip fail");
                     }
                 }

@@ -106,6 +106,7 @@ namespace WFSmartControl.SmartControlUI
         private void SmartControl_FormClosing(object sender, FormClosingEventArgs e)
         {
             CSmartControlSetting.getInstance().CSmartControlSettingSaveXML();
+            if (e.CloseReason != CloseReason.UserClosing) return;
             Hide();
             e.Cancel = true;
         }

@@ -161,11 +161,10 @@ namespace WFSmartControl.SmartControlUI
 
             foreach (Control mControl in control.Controls)
             {
-                if (mControl.Enabled)
+                if (mControl.Enabled && mControl is RadioButton)
                 {
                     // Every enabled radio button is cleared, and only the one whose name matches
-                    // is checked again. Children that are not RadioButtons make the cast null, and
-                    // the queued delegate then throws on the UI thread.
+                    // is checked again. Children that are not RadioButtons are left alone.
                     mControl.BeginInvoke(new Action(() =>
                     {
                         (mControl as RadioButton).Checked = false;
@@ -260,12 +259,11 @@ namespace WFSmartControl.SmartControlUI
 
 
                 string strIntValue = GetEnumIntValueByControlName(mControl.Name, type).ToString("X2");
-                // Support is a hex string whose first two characters are skipped; an option is
-                // enabled when its enum value, as two uppercase hex digits, appears anywhere in
-                // the remainder. The match is a plain substring test, so a code can also match
-                // across two neighbouring entries. A name with no enum match gives -1, which
-                // formats as "FFFFFFFF".
-                if (Support.Substring(2).Contains(strIntValue))
+                // Support is a capability entry whose first two characters, the code, are skipped;
+                // an option is enabled when its enum value, as two uppercase hex digits, is one of
+                // the entry's values. A name with no enum match gives -1, which formats as
+                // "FFFFFFFF".
+                if (CToolClassLib.StrDeal.StringDeal.CapabilitesVCPValues(Support).Contains(strIntValue))
                 {
                     mControl.BeginInvoke(new Action(() =>
                     {
@@ -281,11 +279,11 @@ namespace WFSmartControl.SmartControlUI
             {
                 dynamic TValue = (T)Enum.Parse(typeof(T), Name);
 
-                string Support = strSupport.Substring(2);
+                List<string> Support = CToolClassLib.StrDeal.StringDeal.CapabilitesVCPValues(strSupport);
 
-                // Returns the first enum member, in declaration order, whose byte value appears in
-                // the support string after its first two characters. Returns default(T) when none
-                // does. T must be an enum whose values fit in a byte.
+                // Returns the first enum member, in declaration order, whose byte value is one of
+                // the values of the support entry. Returns default(T) when none is. T must be an
+                // enum whose values fit in a byte.
                 if (Support.Contains(((byte)TValue).ToString("X2")))
                 {
                     return TValue;

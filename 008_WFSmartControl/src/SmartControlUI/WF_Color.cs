@@ -74,7 +74,7 @@ namespace WFSmartControl.SmartControlUI
         private Dictionary<string, string> DTApplicationUseMode = new Dictionary<string, string>();
         /// <summary>
         /// Saved per-application mode list. GameSyncChgModeLoadAppListIni replaces it with whatever
-        /// deserialization returns.
+        /// deserialization returns, or with an empty list when that is null.
         /// </summary>
         private CSmartControlGameSyncAppList CSmartControlGameSyncAppList_c = new CSmartControlGameSyncAppList();
 
@@ -319,6 +319,7 @@ namespace WFSmartControl.SmartControlUI
                             {
                                 ColorTemplatetoolStripButton.Checked = true;
                             }));
+                            break;
                         }
                         else
                         {
@@ -338,7 +339,7 @@ namespace WFSmartControl.SmartControlUI
 
         /// <summary>
         /// Rescan variant. Unlike ColorTemplatetableUIIni, it also refreshes the UserDefine button
-        /// and trackbars, clears every radio first and stops at the first match. So at most one
+        /// and trackbars and clears every radio first. Both stop at the first match, so at most one
         /// preset ends up checked.
         /// </summary>
         private void ColorTemplatetable_UIIni(bool bSendCommand)
@@ -1512,10 +1513,11 @@ namespace WFSmartControl.SmartControlUI
         public bool CheckEnumIsSupport(Type type, string EnumName, string strSupport)
         {
             dynamic o = Enum.Parse(type, EnumName);
-            // Skips the first two characters, then searches for the value as two upper-case hex
-            // digits. For example, member value 11 is searched as "0B". Enum.Parse throws for an
-            // unknown name, and Substring throws for a string shorter than two characters.
-            if (strSupport.Substring(2).Contains(((byte)o).ToString("X2")))
+            // Skips the code's two characters, then looks for the value as two upper-case hex
+            // digits among the entry's values. For example, member value 11 is looked for as "0B".
+            // Enum.Parse throws for an unknown name, and Substring throws for a string shorter
+            // than two characters.
+            if (StringDeal.CapabilitesVCPValues(strSupport).Contains(((byte)o).ToString("X2")))
             {
                 return true;
             }
@@ -1546,13 +1548,14 @@ namespace WFSmartControl.SmartControlUI
         {
             try
             {
-                // Either a null result or an exception disables the auto-switch timer. On an
-                // exception, the previous list stays in place.
+                // Either a null result or an exception disables the auto-switch timer. A null result
+                // leaves an empty list; on an exception, the previous list stays in place.
                 CSmartControlGameSyncAppList_c = JsonConvert.DeserializeObject<CSmartControlGameSyncAppList>(
                     CSmartControlSetting.getInstance(false).CSmartControlColor.GameSyncAppListJson);
                 LogManager.GetLogger(LOG_TAG).Info(CSmartControlSetting.getInstance(false).CSmartControlColor.GameSyncAppListJson);
                 if (CSmartControlGameSyncAppList_c == null)
                 {
+                    CSmartControlGameSyncAppList_c = new CSmartControlGameSyncAppList();
                     timerGameSyncChgMode.Enabled = false;
                     LogManager.GetLogger(LOG_TAG).Error("this.CGMenuGameSyncAppList_c == null");
                 }

@@ -158,7 +158,8 @@ namespace WFSmartControl.SmartControlUI
             if (ELRINOToolAPI.FindELRINODevice() == 0)
             {
                 ELRINOToolAPI.fnGetMNTInfo(ref ELRINOToolAPI.stMonitorInfo_t);
-                CSmartControlSetting.getInstance().COTAConfig = new COTAConfig();
+                this.stCurMonitorInfo_t = ELRINOToolAPI.stMonitorInfo_t;
+                CSmartControlSetting.getInstance().COTAConfig = CSmartControlSetting.getInstance().COTAConfig ?? new COTAConfig();
             }
 
             string sContent = CHttpStringDeal.getProperties<COTARequestPackage>(new COTARequestPackage(5, this.stCurMonitorInfo_t.sModelNameInfo, null,
@@ -179,12 +180,12 @@ namespace WFSmartControl.SmartControlUI
             COTAResponPackage cOTAResponPackage = new COTAResponPackage();
             try
             {
-                Stream stream = this.webClient.OpenRead(sBackUrlofAddparam);
-
-                StreamReader reader = new StreamReader(stream);
-                string sReader = reader.ReadToEnd();
-                stream.Close();
-                reader.Close();
+                string sReader;
+                using (Stream stream = this.webClient.OpenRead(sBackUrlofAddparam))
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    sReader = reader.ReadToEnd();
+                }
 
                 cOTAResponPackage = JsonConvert.DeserializeObject<COTAResponPackage>(sReader);
 
@@ -233,7 +234,7 @@ namespace WFSmartControl.SmartControlUI
             }
             catch (Exception fe)
             {
-                LogManager.GetLogger(LOG_TAG).Debug(fe.ToString());
+                LogManager.GetLogger(LOG_TAG).Error(fe.ToString());
             }
         }
        
@@ -318,12 +319,18 @@ namespace WFSmartControl.SmartControlUI
 
             string sExtractBinName = string.Empty;
             sExtractBinName = CWinSysZipHelper.UnZip(Path.Combine(this.sMntFWOTAPath, downloadFileInfo.FileFullName), this.sMntFWOTAPath, null);
-            if (!string.IsNullOrEmpty(downloadFileInfo.FileFullName))
+            if (!string.IsNullOrEmpty(sExtractBinName))
             {
                 this.sHaveDownloadPackageVersion = this.sNewVersionName;
                 CSmartControlSetting.getInstance().COTAConfig.sMNTFWBinInPath = Path.Combine(this.sMntFWOTAPath, sExtractBinName);
                 CSmartControlSetting.getInstance().CSmartControlSettingSaveXML();
-                WF_MntFWOTA.wF_MntFWOTA.ShowDialog();
+                // Shown on the UI thread, so this download thread goes on and ends.
+                Services.WinformUIService.Main.BeginInvoke(new Action(() => WF_MntFWOTA.wF_MntFWOTA.ShowDialog()));
+            }
+            else
+            {
+                // As for a failed download: nothing is kept as downloaded, so the next check tries again.
+                this.sNewVersionName = string.Empty;
             }
 
             this.evtPerDonwload.Set();

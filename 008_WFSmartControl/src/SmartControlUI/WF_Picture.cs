@@ -769,10 +769,11 @@ namespace WFSmartControl.SmartControlUI
 							}
 							// One-shot timer: due 4000 ms after the switch, with a period of -1 so
 							// it never repeats. It re-reads the source from the monitor on a
-							// thread-pool thread and then disposes itself.
-							this.timer = new System.Threading.Timer((Object obj) => {
+							// thread-pool thread and then disposes itself, not a later switch's.
+							System.Threading.Timer timerSource = null;
+							this.timer = timerSource = new System.Threading.Timer((Object obj) => {
 								this.RadioButtonSourceUIIni(false);
-								this.timer.Dispose();
+								timerSource.Dispose();
 							}
 									, null, 4000, -1);
 							fnShowVGASetting(ienumValue);
@@ -1143,13 +1144,11 @@ namespace WFSmartControl.SmartControlUI
 				}));
 				return;
 			}
-			// The buttons and the input source are refreshed only when the panel is currently
-			// disabled.
-			if (this.PIPPBPInputSourcetableLayoutPanel.Enabled == false)
+			// The buttons and the input source are refreshed on each call, so a rescan, mode change
+			// or swap reads the input source again.
+			this.BeginInvoke(new Action(delegate ()
 			{
-				this.BeginInvoke(new Action(delegate ()
-				{
-					this.PIPPBPInputSourcetableLayoutPanel.Enabled = true;
+				this.PIPPBPInputSourcetableLayoutPanel.Enabled = true;
 				RadioButtonsUIIni(this.PIPPBPInputSourcetableLayoutPanel, typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPInputSource_E), PIPPBPInputSource);
 				int iMaxValue0 = 0;
 				int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource, ref iMaxValue0);
@@ -1160,8 +1159,7 @@ namespace WFSmartControl.SmartControlUI
 				RadioButtonCheckIni(this.PIPPBPInputSourcetableLayoutPanel, typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PIPPBPInputSource_E), bytes[1]);
 				CSmartControlSetting.getInstance().CSmartControlPicture.PIPPBPSource = bytes[1];
 				CSmartControlSetting.getInstance().CSmartControlPicture.Source = bytes[0];
-				}));
-			}
+			}));
 		}
 
 		private void PIPPBPSwapUIIni()

@@ -180,11 +180,17 @@ namespace WFSmartControl.SmartControlUI
                 // The counter is raised before setOrientation and kept raised for 200 ms after it,
                 // so any WindowsMessageService handling that reads DISPLAYCHANGEEnable sees it
                 // nonzero while this rotation takes effect. Increment and decrement, rather than a
-                // flag, keep overlapping calls balanced.
+                // flag, keep overlapping calls balanced, and a failed call lowers it too.
                 WindowsMessageService.DISPLAYCHANGEEnable++;
-                CWinSysDisplay.setOrientation(Orientation_New, DeviceName);
-                Thread.Sleep(200);
-                WindowsMessageService.DISPLAYCHANGEEnable--;
+                try
+                {
+                    CWinSysDisplay.setOrientation(Orientation_New, DeviceName);
+                    Thread.Sleep(200);
+                }
+                finally
+                {
+                    WindowsMessageService.DISPLAYCHANGEEnable--;
+                }
                 // The saved setting and the cached current orientation are both set to the new
                 // value, so a later UI refresh matches this button.
                 CSmartControlSetting.getInstance(false).CSmartControlCfg.Orientation = CWinSysDisplay.CCurDisplaySetting_c.curOrientation = Orientation_New;

@@ -319,8 +319,8 @@ namespace WFSmartControl.SmartControlUI
                 if (G_aListDisplayName.Contains(CSmartControlSetting.getInstance(false).CSmartControlCfg.DisplayName)
                 && !MultiMornitormComboBox__MultiMonitor.Text.Equals(CSmartControlSetting.getInstance(false).CSmartControlCfg.DisplayName))
                 {
-                    this.MultiMornitormComboBox__MultiMonitor.Text = CSmartControlSetting.getInstance(false).CSmartControlCfg.DisplayName;
                     G_CurDisplayName = CSmartControlSetting.getInstance(false).CSmartControlCfg.DisplayName;
+                    this.MultiMornitormComboBox__MultiMonitor.Text = CSmartControlSetting.getInstance(false).CSmartControlCfg.DisplayName;
                     // The save comes before the 1026 message for the same reason as in the
                     // selection handler.
                     CSmartControlSetting.getInstance(false).CSmartControlSettingSaveXML();

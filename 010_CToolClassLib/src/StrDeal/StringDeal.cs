@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 
 namespace CToolClassLib.StrDeal
@@ -44,6 +45,25 @@ namespace CToolClassLib.StrDeal
                 iIndex++;
             }
             return string.Empty;
+        }
+
+        /// <summary>
+        /// The values of a capability entry such as "14(01 05 08 0B)", each as two upper-case hex
+        /// digits. The code's own two digits are no value, and values written without spaces, as
+        /// in "14(01050B)", are taken two digits at a time.
+        /// </summary>
+        public static List<string> CapabilitesVCPValues(string sVCPString)
+        {
+            List<string> listValue = new List<string>();
+            string sValues = sVCPString.Substring(2).Replace("(", " ").Replace(")", " ");
+            foreach (string sValue in sValues.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                for (int i = 0; i + 1 < sValue.Length; i += 2)
+                {
+                    listValue.Add(sValue.Substring(i, 2).ToUpperInvariant());
+                }
+            }
+            return listValue;
         }
 
         /// <summary>

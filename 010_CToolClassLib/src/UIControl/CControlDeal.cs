@@ -49,16 +49,7 @@ namespace CToolClassLib.UIControl
             List<string> listSupport = null;
             if (!string.IsNullOrEmpty(sSupport) && sSupport.Length > 2)
             {
-                // The two digits of the code itself are not values; a value is two hex digits.
-                string sValues = sSupport.Substring(2).Replace("(", " ").Replace(")", " ");
-                listSupport = new List<string>();
-                foreach (string sValue in sValues.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
-                {
-                    for (int i = 0; i + 1 < sValue.Length; i += 2)
-                    {
-                        listSupport.Add(sValue.Substring(i, 2).ToUpperInvariant());
-                    }
-                }
+                listSupport = StringDeal.CapabilitesVCPValues(sSupport);
             }
 
             foreach (Control control in container.Controls)
