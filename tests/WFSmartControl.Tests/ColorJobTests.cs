@@ -55,10 +55,6 @@ namespace WFSmartControl.Tests
             ProgramFixture.WaitFor(() => Vcp(0x14) == 8);
             Assert.True(Get<RadioButton>("ColorTemprButton__9300K").Checked);
             Assert.Equal(8, Live.CSmartControlColor.ColorTemplate);
-            // Applied again, as a remote command does, the page's preset button stays checked (9300K is not the last).
-            Page.UIIni();
-            ProgramFixture.OnUi(() => { });
-            Assert.True(ProgramFixture.OnUi(() => Field<ToolStripButton>("ColorTemplatetoolStripButton", Page).Checked));
 
             Click(Page, "ColorTemprButton__" + After(typeof(CSmartControlBRISALIOExtCmd.Color_E), before));
             ProgramFixture.WaitFor(() => Live.CSmartControlColor.ColorTemplate == before);

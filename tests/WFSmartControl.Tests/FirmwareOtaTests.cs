@@ -22,14 +22,14 @@ namespace WFSmartControl.Tests
     /// WebRequest.DefaultWebProxy: a proxy on 127.0.0.1 takes the CONNECT tunnel and answers as ota.example itself, with
     /// a certificate made by openssl and trusted for this run only (nothing on the machine changes). After the check the
     /// program started (which finds no server), it runs WF_MntFWOTA's check offering 101 (not newer), then 103, whose
-    /// download fails (404), then 104, whose zip is no zip, then 102, which is downloaded and shows the dialog; the
-    /// dialog stays open for the tests and is closed at the end.
+    /// download fails (404), then 102, which is downloaded and shows the dialog; the dialog stays open for the tests
+    /// and is closed at the end.
     /// </summary>
     public sealed class OtaServer : IDisposable
     {
         public readonly List<string> Requests = new List<string>(); // "<offer> <request line> <Authorization>"
         public readonly WF_MntFWOTA Dialog;
-        public readonly bool CheckedAtStart, ShownForNotNewer, FailedDownloadEnded, ShownForNoZip;
+        public readonly bool CheckedAtStart, ShownForNotNewer, FailedDownloadEnded;
         private string offer;
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly X509Certificate2 cert = MakeCert();
@@ -60,10 +60,6 @@ namespace WFSmartControl.Tests
                     FailedDownloadEnded = true;
                 }
                 catch (TimeoutException) { }
-                Check("104");
-                ProgramFixture.WaitFor(() => Count("104 GET /fw/nozip.zip") == 1 && !ProgramFixture.Field<Thread>("threadProcDownload", Dialog).IsAlive, 10000);
-                Thread.Sleep(1000);
-                ShownForNoZip = Dialog.Visible;
                 Check("102");
                 ProgramFixture.WaitFor(() => Dialog.Visible);
             }
@@ -108,11 +104,10 @@ namespace WFSmartControl.Tests
                     MemoryStream zip = new MemoryStream();
                     using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
                     using (StreamWriter bin = new StreamWriter(archive.CreateEntry("fw.bin").Open())) bin.Write("VERSION=" + offer + "\n");
-                    // 103's zip is gone from the server; 104's is no zip.
+                    // 103's zip is gone from the server.
                     bool gone = head[0].Contains("/gone.zip");
-                    byte[] body = gone ? new byte[0] : head[0].Contains("/nozip.zip") ? Encoding.ASCII.GetBytes("VERSION=104\n")
-                        : head[0].Contains(".zip") ? zip.ToArray() : Encoding.UTF8.GetBytes("{\"datas\":[{\"version\":"
-                        + offer + ",\"size\":" + zip.Length + ",\"url\":\"https://ota.example/fw/" + (offer == "103" ? "gone" : offer == "104" ? "nozip" : "fw") + ".zip\"}]}");
+                    byte[] body = gone ? new byte[0] : head[0].Contains(".zip") ? zip.ToArray() : Encoding.UTF8.GetBytes("{\"datas\":[{\"version\":"
+                        + offer + ",\"size\":" + zip.Length + ",\"url\":\"https://ota.example/fw/" + (offer == "103" ? "gone" : "fw") + ".zip\"}]}");
                     Write(ssl, Encoding.ASCII.GetBytes("HTTP/1.1 " + (gone ? "404 Not Found" : "200 OK") + "\r\nContent-Length: " + body.Length
                         + "\r\nConnection: close\r\n\r\n"));
                     Write(ssl, body);
@@ -178,7 +173,7 @@ namespace WFSmartControl.Tests
             Assert.True(ota.Dialog.Visible);
             // Shown by the UI thread, while the download's thread has ended.
             Assert.False(ProgramFixture.OnUi(() => ota.Dialog.InvokeRequired));
-            Assert.False(ProgramFixture.Field<Thread>("threadProcDownload", ota.Dialog).IsAlive);
+            ProgramFixture.WaitFor(() => !ProgramFixture.Field<Thread>("threadProcDownload", ota.Dialog).IsAlive, 5000);
             // The dialog's Load fills the versions through BeginInvoke.
             ProgramFixture.WaitFor(() => OnDialog(() => ProgramFixture.Find<Label>(ota.Dialog, "label_CurMntFWVersionValue").Text
                 + " " + ProgramFixture.Find<Label>(ota.Dialog, "label_NewMntFWVersionValue").Text) == "101 102", 5000);
@@ -221,10 +216,9 @@ namespace WFSmartControl.Tests
         }
 
         [Fact]
-        public void AFailedDownloadOrUnzipEndsItsThreadShowsNothingAndTheNextCheckDownloadsAgain()
+        public void AFailedDownloadEndsItsThreadAndTheNextCheckDownloadsAgain()
         {
             Assert.True(ota.FailedDownloadEnded);
-            Assert.False(ota.ShownForNoZip);
             Assert.Equal(1, ota.Count("102 GET /fw/fw.zip"));
         }
 

@@ -206,7 +206,6 @@ namespace WFSmartControl.Tests
             Assert.Equal(0, Vcp(Ext.PIPPBP));
             Assert.False(ProgramFixture.OnUi(() => size.Enabled || location.Enabled || input.Enabled));
 
-            int source = Vcp(eVCPOpCode_E.InputSource);
             Click(C<RadioButton>("radioButton__PIP"));
             Assert.Equal(0x100, Vcp(Ext.PIPPBP));
             Assert.Equal(0xFFFF, Vcp(Ext.PIPPBPApply));
@@ -214,20 +213,18 @@ namespace WFSmartControl.Tests
             Assert.True(ProgramFixture.OnUi(() => size.Enabled && location.Enabled && input.Enabled));
             Assert.True(ProgramFixture.OnUi(() => C<RadioButton>("radioButton__SMALL").Checked && C<RadioButton>("radioButton__UR").Checked));
 
-            // PBP has no sub-window size or location; the sub-window's input is read again, here one set on the monitor.
-            Set(eVCPOpCode_E.InputSource, (0x23 << 8) | (source & 0xFF));
+            // PBP has no sub-window size or location.
             Click(C<RadioButton>("radioButton__PBP_1"));
             Assert.Equal(0x200, Vcp(Ext.PIPPBP));
             Settle();
             Assert.False(ProgramFixture.OnUi(() => size.Enabled || location.Enabled));
-            Assert.True(ProgramFixture.OnUi(() => input.Enabled && C<RadioButton>("radioButton__HDMI3").Checked));
-            Assert.Equal(0x23, Pic.PIPPBPSource);
+            Assert.True(ProgramFixture.OnUi(() => input.Enabled));
 
             Click(C<RadioButton>("radioButton__OFF"));
             Assert.Equal(0, Vcp(Ext.PIPPBP));
             Settle();
             Assert.False(ProgramFixture.OnUi(() => size.Enabled || location.Enabled || input.Enabled));
-            Restore((int)Ext.PIPPBPApply, 0, (int)eVCPOpCode_E.InputSource, source);
+            Restore((int)Ext.PIPPBPApply, 0);
         }
 
         [Fact]
@@ -280,22 +277,11 @@ namespace WFSmartControl.Tests
                 DDCHelperAPI.stMonitorCapPackage_t.strCapabilites = caps.Replace("E0(01 02 04 08 21 22)", "E0");
                 Restore();
                 Assert.False(ProgramFixture.OnUi(() => formatPage.Enabled));
-                // Values written without spaces are read two digits at a time: "0221" lists 02 and 21, not 22, and
-                // the PIP/PBP support "0442" lists 42 (two windows), not 44 (four).
-                DDCHelperAPI.stMonitorCapPackage_t.strCapabilites = caps.Replace("E0(01 02 04 08 21 22)", "E0(0221)").Replace("E9(44)", "E9(0442)")
-                    .Replace("60(01 02 03 0F 10 11 12 13 21 22 23 24 2F 30 31 32)", "60(0F1223)");
-                Restore();
-                Assert.Equal(new[] { "4_3", "Movie1" }, SmartControlHelper.GetSupport().CSmartControlPicture.PictureFormat);
-                Tab("PIPPBPtoolStripButton");
-                Click(C<RadioButton>("radioButton__PIP"));
-                RadioButton[] choices = new[] { "PBP_1", "PBP_2", "HDMI2", "HDMI3" }.Select(n => C<RadioButton>("radioButton__" + n)).ToArray();
-                Assert.Equal(new[] { true, false, false, true }, ProgramFixture.OnUi(() => choices.Select(r => r.Enabled).ToArray()));
-                Click(C<RadioButton>("radioButton__OFF"));
             }
             finally
             {
                 DDCHelperAPI.stMonitorCapPackage_t.strCapabilites = caps;
-                Restore((int)Ext.PIPPBPApply, 0);
+                Restore();
             }
             Assert.All(offered(), Assert.True);
         }

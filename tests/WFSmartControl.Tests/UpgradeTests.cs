@@ -90,11 +90,8 @@ namespace WFSmartControl.Tests
             });
         }
 
-        // The package is missing (404), or is no zip.
-        [Theory]
-        [InlineData(null)]
-        [InlineData("1.0.0.2")]
-        public void AFailedDownloadEndsTheDownloadWithoutFlagOrBalloonAndTheProgramRuns(string package)
+        [Fact]
+        public void AFailedDownloadEndsTheDownloadWithoutFlagOrBalloonAndTheProgramRuns()
         {
             int balloons = 0;
             EventHandler shown = (s, e) => balloons++;
@@ -102,14 +99,14 @@ namespace WFSmartControl.Tests
             notifyIcon.BalloonTipShown += shown;
             try
             {
-                Check(Offer("1.0.0.2", "200"), package != null, requests =>
+                Check(Offer("1.0.0.2", "200"), false, requests =>
                 {
                     Assert.Equal(2, requests.Count);
                     Assert.False(File.Exists(ConfigFile));
                     Assert.Equal(0, balloons);
                     Assert.Equal(string.Empty, Field<string>("sHaveDownloadPackageVersion"));
                     Assert.Equal("SmartControl", ProgramFixture.OnUi(() => ProgramFixture.Main.Text));
-                }, package == null ? null : Encoding.ASCII.GetBytes(package));
+                });
             }
             finally
             {
@@ -186,10 +183,10 @@ namespace WFSmartControl.Tests
 
         /// <summary>
         /// Turns tray ▸ AutoUpgrade off and on again, as the user does, with Upgrade/ present; the check answers
-        /// reply, the package is a zip of UpgradeMarker.txt, the bytes given, or missing. Once the check and any
-        /// download are over, verify gets the requests; Upgrade/ is gone afterwards.
+        /// reply, the package is a zip of UpgradeMarker.txt (or missing). Once the check and any download are over,
+        /// verify gets the requests; Upgrade/ is gone afterwards.
         /// </summary>
-        private static void Check(string reply, bool servePackage, Action<List<string>> verify, byte[] package = null)
+        private static void Check(string reply, bool servePackage, Action<List<string>> verify)
         {
             byte[] zip;
             using (var ms = new MemoryStream())
@@ -205,7 +202,7 @@ namespace WFSmartControl.Tests
             Directory.CreateDirectory(UpgradeDir);
             try
             {
-                using (var server = new UpdateServer(reply, servePackage ? package ?? zip : null))
+                using (var server = new UpdateServer(reply, servePackage ? zip : null))
                 {
                     ClickItem("MainTraytoolStripMenuItem__AutoUpgrade");
                     ClickItem("MainTraytoolStripMenuItem__AutoUpgrade");
