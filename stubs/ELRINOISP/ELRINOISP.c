@@ -1,5 +1,5 @@
 /* Stand-in for ELRINOToolBrisalioISPMntMFCLib, the monitor maker's native ISP (firmware flasher) library that
- * 009_RalneZo/src/ELRINODllAPI.cs imports. No device is touched: it simulates one monitor, 346E2CUAE with scaler
+ * RalneZo/src/ELRINODllAPI.cs imports. No device is touched: it simulates one monitor, 346E2CUAE with scaler
  * MST9U13CQ2 and panel TPM340Y1_2H011 (the identity WF_MntFWOTA.cs asks the firmware server about), at version "101".
  * Firmware file: the .bin that stubs/FirmwareServer serves starts with the line "VERSION=<n>"; a flash takes about
  * 10 s and afterwards fnGetMNTInfo reports <n> (kept in this process only). Each call is logged to stderr. */
