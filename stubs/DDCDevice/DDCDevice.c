@@ -1,5 +1,5 @@
 /*
- * Stand-in for the monitors: the device library DDCHelperAPI (015_CSDDCHelperAPILib) reaches by
+ * Stand-in for the monitors: the device library DDCHelperAPI (CSDDCHelperAPILib) reaches by
  * DllImport("DDCDevice"), built into libDDCDevice.so. Two simulated monitors, on \\.\DISPLAY1 and
  * \\.\DISPLAY2: each has its EDID; the first answers DDC/CI (address 0x6E/0x6F) as an MCCS monitor does,
  * with a capability string and a VCP table, the second does not acknowledge DDC/CI. Every message
