@@ -46,7 +46,7 @@ namespace CSDDCHelperLib.VCPCodeCmd
         /// </summary>
         public enum SubWinMode_E : int
         {
-            PIPMode = 256
+            PIPMode = (int)PIPPBPX2_E.PIPPBP__PIP
         }
 
         public enum Color_E : int
