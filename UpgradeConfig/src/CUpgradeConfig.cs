@@ -13,7 +13,7 @@ namespace UpgradeConfig
 	{
 		public static CUpgradeConfig CUpgradeConfigSetby_c = null;
 
-        private static string MyOnlyLove = "Jesus Love You , Hallelujah";
+        private static string sDefaultExeCptionString = "Jesus Love You , Hallelujah";
         private static CUpgradeConfig CUpgradeConfig_c;
         //保持局域网网络链接存活延时时间
         public string ping { get; set; }
@@ -40,7 +40,7 @@ namespace UpgradeConfig
 		{
 			// Both constructors put this default into exeCptionString; LoadConfig later overwrites
 			// it with the file value.
-			exeCptionString = MyOnlyLove;
+			exeCptionString = sDefaultExeCptionString;
 		}
 
 		public CUpgradeConfig(string urlTmp, string productIdTmp, string channelIdTmp, string clientPackageNameTmp)
@@ -49,7 +49,7 @@ namespace UpgradeConfig
 			productId = productIdTmp;
 			channelId = channelIdTmp;
 			clientPackageName = clientPackageNameTmp;
-			exeCptionString = MyOnlyLove;
+			exeCptionString = sDefaultExeCptionString;
 		}
 		
 		public static CUpgradeConfig getCUpgradeConfig_c()
