@@ -198,10 +198,9 @@ namespace DraraNo.MutiLanguage
             if (item != null)
             {
                 resources.ApplyResources(item, item.Name);
-                ToolStripMenuItem menuStrip = (ToolStripMenuItem)item;
-                if (menuStrip.DropDownItems.Count > 0)
+                if (item.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem aitem in menuStrip.DropDownItems.OfType<ToolStripMenuItem>())
+                    foreach (ToolStripMenuItem aitem in item.DropDownItems.OfType<ToolStripMenuItem>())
                     {
                         if (sFontFamily != null)
                         {
