@@ -200,13 +200,13 @@ namespace DraraNo.MutiLanguage
                 resources.ApplyResources(item, item.Name);
                 if (item.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem aitem in item.DropDownItems.OfType<ToolStripMenuItem>())
+                    foreach (ToolStripMenuItem childItem in item.DropDownItems.OfType<ToolStripMenuItem>())
                     {
                         if (sFontFamily != null)
                         {
-                            aitem.Font = new Font(sFontFamily, aitem.Font.Size, aitem.Font.Style);
+                            childItem.Font = new Font(sFontFamily, childItem.Font.Size, childItem.Font.Style);
                         }
-                        Loading(aitem, resources, sFontFamily);
+                        Loading(childItem, resources, sFontFamily);
                     }
                 }
             }
