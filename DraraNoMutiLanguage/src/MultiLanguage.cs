@@ -21,15 +21,15 @@ namespace DraraNo.MutiLanguage
 
         /**
           * 得到指定类型的多语言的文件
-          * @param sStr 多语言资源的字段
+          * @param sKey 多语言资源的字段
           * @return 字段内容
           */
-        public static String getStringMultiLanguage<T>(String sStr)
+        public static String getStringMultiLanguage<T>(String sKey)
         {
             // The resource base name comes from T, so T must be the type whose resources hold the
             // key; a missing key yields null.
             var resources = new ResourceManager(typeof(T));
-            return resources.GetString(sStr);
+            return resources.GetString(sKey);
         }
 
         /**
