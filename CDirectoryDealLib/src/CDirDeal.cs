@@ -80,7 +80,7 @@ namespace CDirectoryDealLib
         /// Deletes the files of the folder whose names begin with sName and end with sExtension
         /// (e.g. ".zip"); true when all of them are gone.
         /// </summary>
-        public static bool DeleteFileInForderPathByName(string sFolderPath, string sName, string sExtension)
+        public static bool DeleteFileInFolderPathByName(string sFolderPath, string sName, string sExtension)
         {
             try
             {

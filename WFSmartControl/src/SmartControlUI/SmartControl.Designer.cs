@@ -1831,7 +1831,7 @@ namespace WFSmartControl.SmartControlUI
 
                             if (CToolClassLib.StrDeal.StringDeal.CompareVersion(sNewVersionName, Application.ProductVersion))
                             {
-                                CDirectoryDealLib.CDirDeal.DeleteFileInForderPathByName(CUpgradeExeConfig.sUpgradeExeCfgPath, Application.ProductName, ".zip");
+                                CDirectoryDealLib.CDirDeal.DeleteFileInFolderPathByName(CUpgradeExeConfig.sUpgradeExeCfgPath, Application.ProductName, ".zip");
                                 int iDownSize = Convert.ToInt32(CResponPackage_c.data.clientSize);
                                 if (iDownSize <= 0)
                                 {
