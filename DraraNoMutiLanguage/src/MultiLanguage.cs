@@ -21,15 +21,15 @@ namespace DraraNo.MutiLanguage
 
         /**
           * 得到指定类型的多语言的文件
-          * @param sStr 多语言资源的字段
+          * @param sKey 多语言资源的字段
           * @return 字段内容
           */
-        public static String getStringMultiLanguage<T>(String sStr)
+        public static String getStringMultiLanguage<T>(String sKey)
         {
             // The resource base name comes from T, so T must be the type whose resources hold the
             // key; a missing key yields null.
             var resources = new ResourceManager(typeof(T));
-            return resources.GetString(sStr);
+            return resources.GetString(sKey);
         }
 
         /**
@@ -198,16 +198,15 @@ namespace DraraNo.MutiLanguage
             if (item != null)
             {
                 resources.ApplyResources(item, item.Name);
-                ToolStripMenuItem menuStrip = (ToolStripMenuItem)item;
-                if (menuStrip.DropDownItems.Count > 0)
+                if (item.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem aitem in menuStrip.DropDownItems.OfType<ToolStripMenuItem>())
+                    foreach (ToolStripMenuItem childItem in item.DropDownItems.OfType<ToolStripMenuItem>())
                     {
                         if (sFontFamily != null)
                         {
-                            aitem.Font = new Font(sFontFamily, aitem.Font.Size, aitem.Font.Style);
+                            childItem.Font = new Font(sFontFamily, childItem.Font.Size, childItem.Font.Style);
                         }
-                        Loading(aitem, resources, sFontFamily);
+                        Loading(childItem, resources, sFontFamily);
                     }
                 }
             }
