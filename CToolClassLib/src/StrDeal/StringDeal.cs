@@ -67,38 +67,38 @@ namespace CToolClassLib.StrDeal
         }
 
         /// <summary>
-        /// Index of the n-th sC counted from the end, -1 when there are fewer.
+        /// Index of the n-th sSeparator counted from the end, -1 when there are fewer.
         /// </summary>
-        private static int CountBackTheNC(string sValue, string sC, int n)
+        private static int CountBackTheNC(string sValue, string sSeparator, int n)
         {
             int iIndex = sValue.Length;
             for (int i = 0; i < n; i++)
             {
                 if (iIndex == 0) return -1;
-                iIndex = sValue.LastIndexOf(sC, iIndex - 1, StringComparison.Ordinal);
+                iIndex = sValue.LastIndexOf(sSeparator, iIndex - 1, StringComparison.Ordinal);
                 if (iIndex < 0) return -1;
             }
             return iIndex;
         }
 
         /// <summary>
-        /// The part before the n-th sC from the end: ("Color_E", "_", 1) gives "Color"; the whole
+        /// The part before the n-th sSeparator from the end: ("Color_E", "_", 1) gives "Color"; the whole
         /// string when there are fewer.
         /// </summary>
-        public static string BeforCountBackTheNCWithoutC(string sValue, string sC, int n)
+        public static string BeforCountBackTheNCWithoutC(string sValue, string sSeparator, int n)
         {
-            int iIndex = CountBackTheNC(sValue, sC, n);
+            int iIndex = CountBackTheNC(sValue, sSeparator, n);
             return iIndex < 0 ? sValue : sValue.Substring(0, iIndex);
         }
 
         /// <summary>
-        /// The part after the n-th sC from the end: ("SmartImage_E1", "_", 1) gives "E1"; the whole
+        /// The part after the n-th sSeparator from the end: ("SmartImage_E1", "_", 1) gives "E1"; the whole
         /// string when there are fewer.
         /// </summary>
-        public static string AfterCountBackTheNCNoSelf(string sValue, string sC, int n)
+        public static string AfterCountBackTheNCNoSelf(string sValue, string sSeparator, int n)
         {
-            int iIndex = CountBackTheNC(sValue, sC, n);
-            return iIndex < 0 ? sValue : sValue.Substring(iIndex + sC.Length);
+            int iIndex = CountBackTheNC(sValue, sSeparator, n);
+            return iIndex < 0 ? sValue : sValue.Substring(iIndex + sSeparator.Length);
         }
 
         /// <summary>
