@@ -8,7 +8,7 @@ namespace CToolClassLib.StrDeal
         /// <summary>
         /// The pairs as a query string "k=v&amp;k=v", in the dictionary's order.
         /// </summary>
-        public static string stringAndVersus(Dictionary<string, string> dParams)
+        public static string paramsToQueryString(Dictionary<string, string> dParams)
         {
             List<string> listPair = new List<string>();
             foreach (KeyValuePair<string, string> pair in dParams)
@@ -30,7 +30,7 @@ namespace CToolClassLib.StrDeal
                 object value = propertyInfo.GetValue(obj, null);
                 dParams.Add(propertyInfo.Name, value == null ? string.Empty : value.ToString());
             }
-            return stringAndVersus(dParams);
+            return paramsToQueryString(dParams);
         }
     }
 }

@@ -1811,7 +1811,7 @@ namespace WFSmartControl.SmartControlUI
 
                 #endregion
 
-                string request = CToolClassLib.StrDeal.CHttpStringDeal.stringAndVersus(dClientRequest);
+                string request = CToolClassLib.StrDeal.CHttpStringDeal.paramsToQueryString(dClientRequest);
 
                 requestAddr = string.Format("{0}{1}", requestAddr, request);
                 #region 接收数据
