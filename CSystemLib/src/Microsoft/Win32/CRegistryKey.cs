@@ -15,21 +15,21 @@ namespace CSystemLib.Microsoft.Win32
             if (File.Exists(R_startPath) == false) return;
             String fileName = new System.IO.FileInfo(R_startPath).Name;
             // Uses the current user's Run key, so no elevation is needed.
-            RegistryKey couldStartUp = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
-            if (couldStartUp == null)
+            RegistryKey runKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+            if (runKey == null)
             {
-                couldStartUp = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
+                runKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
             }
             if (bOpen)
             {
-                couldStartUp.SetValue(fileName, R_startPath);
+                runKey.SetValue(fileName, R_startPath);
             }
             else
             {
                 // false means removing an absent entry is not an error.
-                couldStartUp.DeleteValue(fileName, false);
+                runKey.DeleteValue(fileName, false);
             }
-            couldStartUp.Close();
+            runKey.Close();
         }
     }
 }
