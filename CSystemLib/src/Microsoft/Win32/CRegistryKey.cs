@@ -10,10 +10,10 @@ namespace CSystemLib.Microsoft.Win32
         /// Nothing happens when the file is missing; the value name is the file name with
         /// extension, so two files with the same name share one entry.
         /// </summary>
-        public static void BootStartUp(string R_startPath, bool bOpen)
+        public static void BootStartUp(string sStartPath, bool bOpen)
         {
-            if (File.Exists(R_startPath) == false) return;
-            String fileName = new System.IO.FileInfo(R_startPath).Name;
+            if (File.Exists(sStartPath) == false) return;
+            String fileName = new System.IO.FileInfo(sStartPath).Name;
             // Uses the current user's Run key, so no elevation is needed.
             RegistryKey runKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
             if (runKey == null)
@@ -22,7 +22,7 @@ namespace CSystemLib.Microsoft.Win32
             }
             if (bOpen)
             {
-                runKey.SetValue(fileName, R_startPath);
+                runKey.SetValue(fileName, sStartPath);
             }
             else
             {
