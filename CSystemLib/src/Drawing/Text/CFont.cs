@@ -7,9 +7,9 @@ namespace CSystemLib.Drawing.Text
     public class CFont
     {
         /// <summary>
-        /// On any failure G_sFontFamily is left null, so callers must check it before use.
+        /// On any failure fontFamily is left null, so callers must check it before use.
         /// </summary>
-        public static void fnFontIni(ref System.Drawing.FontFamily G_sFontFamily, Font ControlFont )
+        public static void fnFontIni(ref System.Drawing.FontFamily fontFamily, Font ControlFont )
         {
             try
             {
@@ -23,20 +23,20 @@ namespace CSystemLib.Drawing.Text
                 res = pfc.Families[0].IsStyleAvailable(FontStyle.Bold);
                 // Family name plus collection binds the family to the private font, not to an
                 // installed font with the same name.
-                G_sFontFamily = new System.Drawing.FontFamily(pfc.Families[0].Name, pfc);
+                fontFamily = new System.Drawing.FontFamily(pfc.Families[0].Name, pfc);
                 // Throws when the bundled font lacks ControlFont.Style, which sends the family to
                 // the catch.
-                Font fontTest = new Font(G_sFontFamily, ControlFont.Size, ControlFont.Style);
+                Font fontTest = new Font(fontFamily, ControlFont.Size, ControlFont.Style);
                 if (fontTest == null)
                 {
-                    G_sFontFamily = null;
+                    fontFamily = null;
                     GC.Collect();
                 }
                 fontTest.Dispose();
             }
             catch (Exception)
             {
-                G_sFontFamily = null;
+                fontFamily = null;
                 GC.Collect();
                 return;
             }
