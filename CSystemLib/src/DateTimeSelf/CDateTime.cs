@@ -9,8 +9,7 @@ namespace CSystemLib.DateTimeSelf
             // Local midnight of 1970-01-01, so a local time input gives UTC epoch milliseconds;
             // the Kind of time is not checked.
             DateTime baseTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
-            long t = (long)(time - baseTime).TotalMilliseconds;
-            return t;
+            return (long)(time - baseTime).TotalMilliseconds;
         }
     }
 }
