@@ -338,7 +338,7 @@ namespace WFSmartControl.RemoteControl
                                 topic = receiveFrame["destination"],
                                 action = "received",
                                 id = cServeSend.id,
-                                status = 1
+                                status = (int)CResponState.EState.A1_Receive
                             };
                             var receivedStr = JsonConvert.SerializeObject(receivedJsonObj);
                             fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, receivedStr);
@@ -356,7 +356,7 @@ namespace WFSmartControl.RemoteControl
                                 topic = receiveFrame["destination"],
                                 action = "executed",
                                 id = cServeSend.id,
-                                status = 2
+                                status = (int)CResponState.EState.A2_Executed
                             };
                             var executedStr = JsonConvert.SerializeObject(executedJsonObject);
                             fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, executedStr);
