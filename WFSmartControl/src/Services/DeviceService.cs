@@ -246,7 +246,7 @@ namespace WFSmartControl.Services
                 localColor.Blue = SmartControlHelper.GetField<int>(localColor.Blue, fields, "Blue");
                 // Only template 11 enables the user-defined controls. For every other template
                 // they are turned off.
-                if (localColor.ColorTemplate == 11)
+                if (localColor.ColorTemplate == (int)Color_E.Color__User1)
                 {
                     WinformUIService.Color.UserDefinetoolStripButton_UIIni(true);
                 }
@@ -256,7 +256,7 @@ namespace WFSmartControl.Services
                 }
                 Thread.Sleep(iDelayFun);
             }
-            else if (localColor.ColorTemplate == 11)
+            else if (localColor.ColorTemplate == (int)Color_E.Color__User1)
             {
                 localColor.Red = SmartControlHelper.GetField<int>(localColor.Red, fields, "Red");
                 localColor.Green = SmartControlHelper.GetField<int>(localColor.Green, fields, "Green");

@@ -183,7 +183,7 @@ namespace WFSmartControl.Services
             // Red, green and blue are only taken when the resulting template value is 11. Because
             // the template is updated on the line above first, a template pushed in the same
             // message counts.
-            if (CurCSmartControlColor.ColorTemplate == 11)
+            if (CurCSmartControlColor.ColorTemplate == (int)CSmartControlBRISALIOExtCmd.Color_E.Color__User1)
             {
                 CurCSmartControlColor.Red = GetField(CurCSmartControlColor.Red, SmartControlColor.fields, "Red");
                 CurCSmartControlColor.Green = GetField(CurCSmartControlColor.Green, SmartControlColor.fields, "Green");
