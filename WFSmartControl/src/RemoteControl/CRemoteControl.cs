@@ -144,8 +144,7 @@ namespace WFSmartControl.RemoteControl
                 // The host header carries the configured port string.
                 connectFrame["host"] = CRequestLink.getCRequestLink().port;
                 connectFrame.Headers.Add(CToolClassLib.ClassDeal.CNameReflecte.GetVarName(clientId, it => clientId), clientId.pcMac);
-                var serialize = serializer.Serialize(connectFrame);
-                ws.Send(serialize);
+                ws.Send(serializer.Serialize(connectFrame));
             }
             catch (Exception ex)
             {
@@ -162,8 +161,7 @@ namespace WFSmartControl.RemoteControl
             registerFrame["id"] = destination;
             registerFrame["destination"] = destination;
             registerFrame.Headers.Add(CToolClassLib.ClassDeal.CNameReflecte.GetVarName(clientId, it => clientId), clientId.pcMac);
-            var serialize = serializer.Serialize(registerFrame);
-            ws.Send(serialize);
+            ws.Send(serializer.Serialize(registerFrame));
         }
         public bool GetSubscribeResult(string target, int retryTime = 2)
         {
@@ -340,8 +338,7 @@ namespace WFSmartControl.RemoteControl
                                 id = cServeSend.id,
                                 status = (int)CResponState.EState.A1_Receive
                             };
-                            var receivedStr = JsonConvert.SerializeObject(receivedJsonObj);
-                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, receivedStr);
+                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, JsonConvert.SerializeObject(receivedJsonObj));
                             if(null != SubScribe.actionExecuted)
                             {
                                 if (null != CILogger.Logger)
@@ -358,8 +355,7 @@ namespace WFSmartControl.RemoteControl
                                 id = cServeSend.id,
                                 status = (int)CResponState.EState.A2_Executed
                             };
-                            var executedStr = JsonConvert.SerializeObject(executedJsonObject);
-                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, executedStr);
+                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, JsonConvert.SerializeObject(executedJsonObject));
                         }
                     }
                 }

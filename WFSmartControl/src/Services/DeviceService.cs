@@ -97,8 +97,7 @@ namespace WFSmartControl.Services
             // match the orientation that SetScreenRotate has just set.
             if (fields.ContainsKey("Resolution"))
             {
-                var Resolution = FormatResolution(SmartControlHelper.GetField<string>(fields, "Resolution"));
-                WinformUIService.Picture.ChangeResolution(Resolution);
+                WinformUIService.Picture.ChangeResolution(FormatResolution(SmartControlHelper.GetField<string>(fields, "Resolution")));
                 WinformUIService.Picture.ResolutionmComboBox__ResolutionIni(true);
                 // A longer wait than iDelayFun, because a mode change takes longer to settle.
                 Thread.Sleep(3000);

@@ -48,8 +48,7 @@ namespace WFSmartControl.Services
         {
             if (RemoteControlState)
             {
-                string supportDeviceNameToJson = JsonConvert.SerializeObject(SmartControlHelper.GetSupport());
-                CRemoteControl.fnGetInstant().fnSendStompDeviceToServe(CSubScribeTopicDeal.deviceSettingSupport, supportDeviceNameToJson);
+                CRemoteControl.fnGetInstant().fnSendStompDeviceToServe(CSubScribeTopicDeal.deviceSettingSupport, JsonConvert.SerializeObject(SmartControlHelper.GetSupport()));
             }
         }
 
@@ -183,14 +182,12 @@ namespace WFSmartControl.Services
                 {
                     if (!CInternet.IsConnected())
                     {
-                        var message = "Network not connected";
-                        WinformUIService.NotifyIconShowBalloonTip("error", message);
+                        WinformUIService.NotifyIconShowBalloonTip("error", "Network not connected");
                     }
                     else
                     {
                         // The port is followed by the text with no separating space.
-                        var message = "IP:" + CRequestLink.getCRequestLink().ip + " Port:" + CRequestLink.getCRequestLink().port + "Connect Is Error";
-                        WinformUIService.NotifyIconShowBalloonTip("error", message);
+                        WinformUIService.NotifyIconShowBalloonTip("error", "IP:" + CRequestLink.getCRequestLink().ip + " Port:" + CRequestLink.getCRequestLink().port + "Connect Is Error");
                     }
                 }
             });

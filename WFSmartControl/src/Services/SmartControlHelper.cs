@@ -254,8 +254,7 @@ namespace WFSmartControl.Services
         {
             try
             {
-                var val = Fields[key].ToObject<T>();
-                return val;
+                return Fields[key].ToObject<T>();
             }
             catch (Exception exp) { LogManager.GetLogger(LOG_TAG).Error(key + "-GetField:" + exp.ToString()); return default(T); }
         }
