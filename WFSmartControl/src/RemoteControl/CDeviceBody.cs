@@ -56,6 +56,6 @@ namespace WFSmartControl.RemoteControl
         /// the EDID on each get.
         /// </summary>
         public string pcMac { get; set; } = CWinSysInfoGet.GetMacAddress();
-        public int backlightHours { get; set; } = Convert.ToUInt16(200);
+        public int backlightHours { get; set; } = 200;
     }
 }

@@ -79,7 +79,7 @@ namespace WFSmartControl.SmartControlSetting
                         {
                             // The value is cast to int, so only int properties can take it; a
                             // failed cast or SetValue is logged and action still runs.
-                            item.SetValue(dynamicObject, (int)CValueDeal.KeepValue0_100((int)dNewValue), null);
+                            item.SetValue(dynamicObject, CValueDeal.KeepValue0_100((int)dNewValue), null);
                             break;
                         }
                     }
