@@ -39,15 +39,15 @@ namespace WFSmartControl.Services
         {
             CSmartControlSupport support = new CSmartControlSupport();
             support.DisplayName = WF_Base.G_aListDisplayName;
-            string asSecondDisplayDeviceName=null;
+            string sCurDisplayDeviceName=null;
             // On a failed lookup the device name stays null and the resolution queries below still
             // run with null.
-            if (!DDCHelperAPI.dicDisplayAndDeviceName.TryGetValue(WF_Base.G_CurDisplayName, out asSecondDisplayDeviceName)) 
+            if (!DDCHelperAPI.dicDisplayAndDeviceName.TryGetValue(WF_Base.G_CurDisplayName, out sCurDisplayDeviceName)) 
             {
                 LogManager.GetLogger(LOG_TAG).Debug("dicDisplayAndDeviceName.TryGetValue = fail");
             }
-            CWinSysDisplay.getCurDisplaySetting(ref CWinSysDisplay.CCurDisplaySetting_c, asSecondDisplayDeviceName);
-            support.CSmartControlPicture.Resolution = CWinSysDisplay.getAllDisplaySetting(asSecondDisplayDeviceName).ToList();
+            CWinSysDisplay.getCurDisplaySetting(ref CWinSysDisplay.CCurDisplaySetting_c, sCurDisplayDeviceName);
+            support.CSmartControlPicture.Resolution = CWinSysDisplay.getAllDisplaySetting(sCurDisplayDeviceName).ToList();
 
             if (WF_Base.G_bSupportDDCCICommand==false) return support;
 
