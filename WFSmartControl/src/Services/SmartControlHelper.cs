@@ -107,15 +107,15 @@ namespace WFSmartControl.Services
             List<string> list = new List<string>();
             // The search key is the opcode as two upper-case hex digits followed by "(". For
             // example, opcode 0x14 gives "14(".
-            string v = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)VCPCode).ToString("X2") + "(");
-            if (string.IsNullOrEmpty(v)) { return null; }
+            string sVCPString = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)VCPCode).ToString("X2") + "(");
+            if (string.IsNullOrEmpty(sVCPString)) { return null; }
             foreach (var value in Enum.GetValues(type))
             {
                 try
                 {
                     // The opcode's own hex digits are no value; a value must be one of the entry's
                     // values.
-                    List<string> cap = StringDeal.CapabilitesVCPValues(v);
+                    List<string> cap = StringDeal.CapabilitesVCPValues(sVCPString);
                     // The cast through dynamic lets enums with a non-int underlying type convert
                     // to a byte. An error on one value is logged and skipped, and the loop goes
                     // on.
@@ -265,12 +265,12 @@ namespace WFSmartControl.Services
         /// </summary>
         public static int GetEnumIntValue(Type type, int CurValue, Dictionary<string, JToken> Fields, string key)
         {
-            string v = Enum.GetName(type, CurValue);
-            if (string.IsNullOrEmpty(v)) { return CurValue; }
-            string s = GetField(StringDeal.ControlValueAfterStrDiv(v, "__"), Fields, key);
-            int r = GetEnumIntValueByValueName(type, s);
-            if (r == -1) { return CurValue; }
-            return r;
+            string sCurEnumName = Enum.GetName(type, CurValue);
+            if (string.IsNullOrEmpty(sCurEnumName)) { return CurValue; }
+            string sValueName = GetField(StringDeal.ControlValueAfterStrDiv(sCurEnumName, "__"), Fields, key);
+            int iValue = GetEnumIntValueByValueName(type, sValueName);
+            if (iValue == -1) { return CurValue; }
+            return iValue;
         }
         #endregion
         #endregion
