@@ -29,10 +29,10 @@ namespace WFSmartControl.RemoteControl
                         {
                             // An EDID date such as "Week32-2017" becomes week 32 and year 2017.
                             // The result is 1 January plus 7×31 days, which is 6 August 2017.
-                            int sweek = Convert.ToInt32(ManufacturerDateStrs[0].Replace("Week", ""));
+                            int iWeek = Convert.ToInt32(ManufacturerDateStrs[0].Replace("Week", ""));
                             // A parse failure is logged and leaves an empty string, so a bad EDID
                             // date never throws out of the getter.
-                            DateTime productionDateTime = new DateTime(Convert.ToInt32(ManufacturerDateStrs[1]), 1, 1).AddDays(7 * (sweek - 1));
+                            DateTime productionDateTime = new DateTime(Convert.ToInt32(ManufacturerDateStrs[1]), 1, 1).AddDays(7 * (iWeek - 1));
                             ILogger logger = CILogger.Logger;
                             if (logger != null)
                             {
