@@ -60,7 +60,7 @@ namespace WFSmartControl.RemoteControl
         }
         //timeout 为连接服务器时候多久不没连接上， 就判定服务器connect时候已经超时，所以要抛出异常
         //sBody is null  means this is subscribe
-        public string SendRequest(string sDestination, string sBody = null, bool deviceSN = true, int timeout = 3000)
+        public string SendRequest(string sDestination, string sBody = null, bool bSendDeviceSn = true, int timeout = 3000)
         {
             // Pending replies are keyed by destination only, so one request per destination can
             // wait at a time. A second concurrent TryAdd for the same key is ignored, and that
@@ -70,7 +70,7 @@ namespace WFSmartControl.RemoteControl
             request["destination"] = sDestination;
             request.Headers.Add(GetVarName(clientId, it => clientId), clientId.pcMac);
             // Subscriptions made through GetSubscribeResult pass false and omit this header.
-            if (deviceSN)
+            if (bSendDeviceSn)
             {
                 request.Headers.Add(GetVarName(clientId.deviceSn, it => clientId.deviceSn), clientId.deviceSn);
             }
