@@ -60,7 +60,7 @@ namespace WFSmartControl.RemoteControl
         }
         //timeout 为连接服务器时候多久不没连接上， 就判定服务器connect时候已经超时，所以要抛出异常
         //sBody is null  means this is subscribe
-        public string SendRequest(string sDestination, string sBody = null, bool deviceSN = true, int timeout = 3000)
+        public string SendRequest(string sDestination, string sBody = null, bool bSendDeviceSn = true, int timeout = 3000)
         {
             // Pending replies are keyed by destination only, so one request per destination can
             // wait at a time. A second concurrent TryAdd for the same key is ignored, and that
@@ -70,7 +70,7 @@ namespace WFSmartControl.RemoteControl
             request["destination"] = sDestination;
             request.Headers.Add(GetVarName(clientId, it => clientId), clientId.pcMac);
             // Subscriptions made through GetSubscribeResult pass false and omit this header.
-            if (deviceSN)
+            if (bSendDeviceSn)
             {
                 request.Headers.Add(GetVarName(clientId.deviceSn, it => clientId.deviceSn), clientId.deviceSn);
             }
@@ -144,8 +144,7 @@ namespace WFSmartControl.RemoteControl
                 // The host header carries the configured port string.
                 connectFrame["host"] = CRequestLink.getCRequestLink().port;
                 connectFrame.Headers.Add(CToolClassLib.ClassDeal.CNameReflecte.GetVarName(clientId, it => clientId), clientId.pcMac);
-                var serialize = serializer.Serialize(connectFrame);
-                ws.Send(serialize);
+                ws.Send(serializer.Serialize(connectFrame));
             }
             catch (Exception ex)
             {
@@ -162,8 +161,7 @@ namespace WFSmartControl.RemoteControl
             registerFrame["id"] = destination;
             registerFrame["destination"] = destination;
             registerFrame.Headers.Add(CToolClassLib.ClassDeal.CNameReflecte.GetVarName(clientId, it => clientId), clientId.pcMac);
-            var serialize = serializer.Serialize(registerFrame);
-            ws.Send(serialize);
+            ws.Send(serializer.Serialize(registerFrame));
         }
         public bool GetSubscribeResult(string target, int retryTime = 2)
         {
@@ -338,10 +336,9 @@ namespace WFSmartControl.RemoteControl
                                 topic = receiveFrame["destination"],
                                 action = "received",
                                 id = cServeSend.id,
-                                status = 1
+                                status = (int)CResponState.EState.A1_Receive
                             };
-                            var receivedStr = JsonConvert.SerializeObject(receivedJsonObj);
-                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, receivedStr);
+                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, JsonConvert.SerializeObject(receivedJsonObj));
                             if(null != SubScribe.actionExecuted)
                             {
                                 if (null != CILogger.Logger)
@@ -356,10 +353,9 @@ namespace WFSmartControl.RemoteControl
                                 topic = receiveFrame["destination"],
                                 action = "executed",
                                 id = cServeSend.id,
-                                status = 2
+                                status = (int)CResponState.EState.A2_Executed
                             };
-                            var executedStr = JsonConvert.SerializeObject(executedJsonObject);
-                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, executedStr);
+                            fnSendStompDeviceToServe(CSubScribeTopicDeal.topicResponse, JsonConvert.SerializeObject(executedJsonObject));
                         }
                     }
                 }

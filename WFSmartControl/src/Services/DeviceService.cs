@@ -97,8 +97,7 @@ namespace WFSmartControl.Services
             // match the orientation that SetScreenRotate has just set.
             if (fields.ContainsKey("Resolution"))
             {
-                var Resolution = FormatResolution(SmartControlHelper.GetField<string>(fields, "Resolution"));
-                WinformUIService.Picture.ChangeResolution(Resolution);
+                WinformUIService.Picture.ChangeResolution(FormatResolution(SmartControlHelper.GetField<string>(fields, "Resolution")));
                 WinformUIService.Picture.ResolutionmComboBox__ResolutionIni(true);
                 // A longer wait than iDelayFun, because a mode change takes longer to settle.
                 Thread.Sleep(3000);
@@ -246,7 +245,7 @@ namespace WFSmartControl.Services
                 localColor.Blue = SmartControlHelper.GetField<int>(localColor.Blue, fields, "Blue");
                 // Only template 11 enables the user-defined controls. For every other template
                 // they are turned off.
-                if (localColor.ColorTemplate == 11)
+                if (localColor.ColorTemplate == (int)Color_E.Color__User1)
                 {
                     WinformUIService.Color.UserDefinetoolStripButton_UIIni(true);
                 }
@@ -256,7 +255,7 @@ namespace WFSmartControl.Services
                 }
                 Thread.Sleep(iDelayFun);
             }
-            else if (localColor.ColorTemplate == 11)
+            else if (localColor.ColorTemplate == (int)Color_E.Color__User1)
             {
                 localColor.Red = SmartControlHelper.GetField<int>(localColor.Red, fields, "Red");
                 localColor.Green = SmartControlHelper.GetField<int>(localColor.Green, fields, "Green");

@@ -39,15 +39,15 @@ namespace WFSmartControl.Services
         {
             CSmartControlSupport support = new CSmartControlSupport();
             support.DisplayName = WF_Base.G_aListDisplayName;
-            string asSecondDisplayDeviceName=null;
+            string sCurDisplayDeviceName=null;
             // On a failed lookup the device name stays null and the resolution queries below still
             // run with null.
-            if (!DDCHelperAPI.dicDisplayAndDeviceName.TryGetValue(WF_Base.G_CurDisplayName, out asSecondDisplayDeviceName)) 
+            if (!DDCHelperAPI.dicDisplayAndDeviceName.TryGetValue(WF_Base.G_CurDisplayName, out sCurDisplayDeviceName)) 
             {
                 LogManager.GetLogger(LOG_TAG).Debug("dicDisplayAndDeviceName.TryGetValue = fail");
             }
-            CWinSysDisplay.getCurDisplaySetting(ref CWinSysDisplay.CCurDisplaySetting_c, asSecondDisplayDeviceName);
-            support.CSmartControlPicture.Resolution = CWinSysDisplay.getAllDisplaySetting(asSecondDisplayDeviceName).ToList();
+            CWinSysDisplay.getCurDisplaySetting(ref CWinSysDisplay.CCurDisplaySetting_c, sCurDisplayDeviceName);
+            support.CSmartControlPicture.Resolution = CWinSysDisplay.getAllDisplaySetting(sCurDisplayDeviceName).ToList();
 
             if (WF_Base.G_bSupportDDCCICommand==false) return support;
 
@@ -107,15 +107,15 @@ namespace WFSmartControl.Services
             List<string> list = new List<string>();
             // The search key is the opcode as two upper-case hex digits followed by "(". For
             // example, opcode 0x14 gives "14(".
-            string v = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)VCPCode).ToString("X2") + "(");
-            if (string.IsNullOrEmpty(v)) { return null; }
+            string sVCPString = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)VCPCode).ToString("X2") + "(");
+            if (string.IsNullOrEmpty(sVCPString)) { return null; }
             foreach (var value in Enum.GetValues(type))
             {
                 try
                 {
                     // The opcode's own hex digits are no value; a value must be one of the entry's
                     // values.
-                    List<string> cap = StringDeal.CapabilitesVCPValues(v);
+                    List<string> cap = StringDeal.CapabilitesVCPValues(sVCPString);
                     // The cast through dynamic lets enums with a non-int underlying type convert
                     // to a byte. An error on one value is logged and skipped, and the loop goes
                     // on.
@@ -183,7 +183,7 @@ namespace WFSmartControl.Services
             // Red, green and blue are only taken when the resulting template value is 11. Because
             // the template is updated on the line above first, a template pushed in the same
             // message counts.
-            if (CurCSmartControlColor.ColorTemplate == 11)
+            if (CurCSmartControlColor.ColorTemplate == (int)CSmartControlBRISALIOExtCmd.Color_E.Color__User1)
             {
                 CurCSmartControlColor.Red = GetField(CurCSmartControlColor.Red, SmartControlColor.fields, "Red");
                 CurCSmartControlColor.Green = GetField(CurCSmartControlColor.Green, SmartControlColor.fields, "Green");
@@ -254,8 +254,7 @@ namespace WFSmartControl.Services
         {
             try
             {
-                var val = Fields[key].ToObject<T>();
-                return val;
+                return Fields[key].ToObject<T>();
             }
             catch (Exception exp) { LogManager.GetLogger(LOG_TAG).Error(key + "-GetField:" + exp.ToString()); return default(T); }
         }
@@ -266,12 +265,12 @@ namespace WFSmartControl.Services
         /// </summary>
         public static int GetEnumIntValue(Type type, int CurValue, Dictionary<string, JToken> Fields, string key)
         {
-            string v = Enum.GetName(type, CurValue);
-            if (string.IsNullOrEmpty(v)) { return CurValue; }
-            string s = GetField(StringDeal.ControlValueAfterStrDiv(v, "__"), Fields, key);
-            int r = GetEnumIntValueByValueName(type, s);
-            if (r == -1) { return CurValue; }
-            return r;
+            string sCurEnumName = Enum.GetName(type, CurValue);
+            if (string.IsNullOrEmpty(sCurEnumName)) { return CurValue; }
+            string sValueName = GetField(StringDeal.ControlValueAfterStrDiv(sCurEnumName, "__"), Fields, key);
+            int iValue = GetEnumIntValueByValueName(type, sValueName);
+            if (iValue == -1) { return CurValue; }
+            return iValue;
         }
         #endregion
         #endregion
