@@ -213,12 +213,12 @@ namespace WFSmartControl.SmartControlUI
 
         private void Timer_RotateIni()
         {
-            int outputValue = 0;
-            int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref outputValue);
-            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + curMaxvalue);
+            int iMaxValue = 0;
+            int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref iMaxValue);
+            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + iCurValue);
             // A return value of 1 to 4 is the only sign that the monitor reports an orientation.
             // For any other value no polling starts.
-            if (curMaxvalue == 1 || curMaxvalue == 2 || curMaxvalue == 3 || curMaxvalue == 4)
+            if (iCurValue == 1 || iCurValue == 2 || iCurValue == 3 || iCurValue == 4)
             {
                 // If the timer is already running, this is skipped, so its current interval (5000
                 // ms from Timer_RotateSwitch) is not reset to 3000 ms.
@@ -261,15 +261,15 @@ namespace WFSmartControl.SmartControlUI
 
         private void Timer_Rotate_Tick(object sender, EventArgs e)
         {
-            int outputValue = 0;
-            int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref outputValue);
-            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + curMaxvalue);
-            if (curMaxvalue == 1 || curMaxvalue == 2 || curMaxvalue == 3 || curMaxvalue == 4)
+            int iMaxValue = 0;
+            int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref iMaxValue);
+            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + iCurValue);
+            if (iCurValue == 1 || iCurValue == 2 || iCurValue == 3 || iCurValue == 4)
             {
                 // Values 1 to 4 map to 0, 90, 180 and 270 degrees. Every tick that reads a value
                 // in this range calls setOrientation, whether or not the value changed since the
                 // last tick.
-                switch (curMaxvalue)
+                switch (iCurValue)
                 {
                     case 1:
                         this.ScreenRotateRadioButton_Ini(this.ScreenRotaterButtonDegree__0, true);
@@ -284,7 +284,7 @@ namespace WFSmartControl.SmartControlUI
                         this.ScreenRotateRadioButton_Ini(this.ScreenRotaterButtonDegree__270, true);
                         break;
                 }
-                iPreValue = curMaxvalue;
+                iPreValue = iCurValue;
             }
         }
 
@@ -294,9 +294,9 @@ namespace WFSmartControl.SmartControlUI
             // this method returns.
             this.Invoke(new Action(() =>
             {
-                int outputValue = 0;
-                int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref outputValue);
-                if (curMaxvalue == 1 || curMaxvalue == 2 || curMaxvalue == 3 || curMaxvalue == 4)
+                int iMaxValue = 0;
+                int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref iMaxValue);
+                if (iCurValue == 1 || iCurValue == 2 || iCurValue == 3 || iCurValue == 4)
                 {
                     this.checkBox_AutomaticOrientation.Enabled = true;
                     this.checkBox_AutomaticOrientation.Checked = CSmartControlSetting.getInstance(false).CSmartControlCfg.AutoOrientation;
@@ -406,16 +406,16 @@ namespace WFSmartControl.SmartControlUI
             }
             if (!bSendCommand)
             {
-                int outputValue = 0;
-                // The return value becomes the stored language. outputValue is used only as the
+                int iMaxValue = 0;
+                // The return value becomes the stored language. iMaxValue is used only as the
                 // upper bound for enabling radio buttons.
-                int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ExtendLanguage, ref outputValue);
-                CSmartControlSetting.getInstance(false).CSmartControlCfg.Language = (int)curMaxvalue;
-                if (outputValue > 0)
+                int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ExtendLanguage, ref iMaxValue);
+                CSmartControlSetting.getInstance(false).CSmartControlCfg.Language = (int)iCurValue;
+                if (iMaxValue > 0)
                 {
                     string strValueKey = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Language_E).Name, "_", 1) + "__";
-                    CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Language_E>(this.panel_Language, outputValue, this, strLanguage_SupportValue, strValueKey);
-                    LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("iMaxValue = " + outputValue);
+                    CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Language_E>(this.panel_Language, iMaxValue, this, strLanguage_SupportValue, strValueKey);
+                    LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("iMaxValue = " + iMaxValue);
 
                 }
             }
