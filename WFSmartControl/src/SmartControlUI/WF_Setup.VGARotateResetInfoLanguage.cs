@@ -42,7 +42,7 @@ namespace WFSmartControl.SmartControlUI
                        // The value read back from the monitor is stored with no callbacks. The
                        // ValueChanged handler passes a callback that calls this method again with
                        // bSendCommand true.
-                       CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock)), CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, iValue, null, null); 
+                       CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock), CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, iValue, null, null); 
                     }));
 
                 }
@@ -52,7 +52,7 @@ namespace WFSmartControl.SmartControlUI
                     this.BeginInvoke(new Action(() => 
                     {
                          iValue = this.mTrackBar_IniDDCCIStandard(metroTrackBar, this.VGAmLabel_Value__Phase, CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, ref iMaxValue, bSendCommand, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_Phase);
-                         CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase)), CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, iValue, null, null); 
+                         CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase), CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, iValue, null, null); 
                     
                     }));
                 }
@@ -62,7 +62,7 @@ namespace WFSmartControl.SmartControlUI
                     this.BeginInvoke(new Action(() => 
                     {
                         iValue = this.mTrackBar_IniDDCCIStandard(metroTrackBar, this.VGAmLabel_Value__HPosition, CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, ref iMaxValue, bSendCommand, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_HPosition); 
-                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition)), CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, iValue, null, null); 
+                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition), CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, iValue, null, null); 
                     
                     }));
                 }
@@ -72,7 +72,7 @@ namespace WFSmartControl.SmartControlUI
                     this.BeginInvoke(new Action(() => 
                     {
                         iValue = this.mTrackBar_IniDDCCIStandard(metroTrackBar, this.VGAmLabel_Value__VPosition, CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, ref iMaxValue, bSendCommand, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_VPosition);
-                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition)), CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, iValue, null, null); 
+                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition), CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, iValue, null, null); 
                     
                     }));
                 }
@@ -98,10 +98,10 @@ namespace WFSmartControl.SmartControlUI
                         object objCurValue = p.GetValue(CSmartControlSetting.getInstance(false).CSmartControlVGA, null);
                         // The callback re-runs VGAmTrackBar__Ini with bSendCommand true for this
                         // trackbar.
-                        objCurValue = CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, p.Name, objCurValue, metroTrackBar.Value, (Action)(() =>
+                        objCurValue = CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, p.Name, objCurValue, metroTrackBar.Value, () =>
                         {
                             this.VGAmTrackBar__Ini(metroTrackBar, true);
-                        }), null);
+                        }, null);
                         // Only the first matching property is handled. Because the catch is inside
                         // the loop, an error on one property still lets later properties be tried.
                         break;
@@ -119,7 +119,7 @@ namespace WFSmartControl.SmartControlUI
              MethodInvoker mAsyncHandleDelegateWithoutReturnData_Process = this.VGAAutoAdjust;
              // VGAAutoAdjust blocks for about six seconds, so it is handed to the
              // progress-indicator helper for the selected tab instead of being called here.
-             CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, mAsyncHandleDelegateWithoutReturnData_Process, (SkinTabPage)((TabControl)(this.skinTabControlMain)).SelectedTab, this.toolStripContainer2, (Action)null, 0, false);
+             CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, mAsyncHandleDelegateWithoutReturnData_Process, (SkinTabPage)this.skinTabControlMain.SelectedTab, this.toolStripContainer2, null, 0, false);
         }
 
         private void VGAAutoAdjust()
@@ -410,7 +410,7 @@ namespace WFSmartControl.SmartControlUI
                 // The return value becomes the stored language. iMaxValue is used only as the
                 // upper bound for enabling radio buttons.
                 int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ExtendLanguage, ref iMaxValue);
-                CSmartControlSetting.getInstance(false).CSmartControlCfg.Language = (int)iCurValue;
+                CSmartControlSetting.getInstance(false).CSmartControlCfg.Language = iCurValue;
                 if (iMaxValue > 0)
                 {
                     string strValueKey = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Language_E).Name, "_", 1) + "__";

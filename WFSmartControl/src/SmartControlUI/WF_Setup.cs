@@ -401,7 +401,7 @@ namespace WFSmartControl.SmartControlUI
         {
             // VGAAutoAdjust runs through the progress-indicator handler on the currently selected
             // tab page. The cast assumes that page is a SkinTabPage.
-            CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, new System.Windows.Forms.MethodInvoker(VGAAutoAdjust), (CCWin.SkinControl.SkinTabPage)skinTabControlMain.SelectedTab, toolStripContainer2);
+            CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, VGAAutoAdjust, (CCWin.SkinControl.SkinTabPage)skinTabControlMain.SelectedTab, toolStripContainer2);
         }
         #endregion
 
