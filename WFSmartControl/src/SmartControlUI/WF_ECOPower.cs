@@ -448,12 +448,10 @@ namespace WFSmartControl.SmartControlUI
                         {
                             object obj = p.GetValue(CSmartControlSetting.getInstance().CSmartControlPowerManage, null);
 
-                            Action<Control, object> iTask = new Action<Control, object>((__c,__o) =>
+                            this.BeginInvoke(new Action<Control, object>((__c,__o) =>
                             {
                                 (__c as CheckBox).Checked = (bool)__o;
-                            });
-
-                            this.BeginInvoke(iTask, c, obj);
+                            }), c, obj);
                         }
                     }
                 }
@@ -670,8 +668,7 @@ namespace WFSmartControl.SmartControlUI
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void RadioButtonPowerLED_Click(object sender, EventArgs e)
         {
-            RadioButton radioButton = sender as RadioButton;
-            this.RadioButtonPowerLEDIni(radioButton, true);
+            this.RadioButtonPowerLEDIni(sender as RadioButton, true);
         }
 
         #endregion LED背光灯

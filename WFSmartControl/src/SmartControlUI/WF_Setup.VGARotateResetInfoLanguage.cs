@@ -116,10 +116,9 @@ namespace WFSmartControl.SmartControlUI
 
         private void VGAmButton__AutoAdjust_Click(object sender, EventArgs e)
         {
-             MethodInvoker mAsyncHandleDelegateWithoutReturnData_Process = this.VGAAutoAdjust;
              // VGAAutoAdjust blocks for about six seconds, so it is handed to the
              // progress-indicator helper for the selected tab instead of being called here.
-             CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, mAsyncHandleDelegateWithoutReturnData_Process, (SkinTabPage)this.skinTabControlMain.SelectedTab, this.toolStripContainer2, null, 0, false);
+             CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, this.VGAAutoAdjust, (SkinTabPage)this.skinTabControlMain.SelectedTab, this.toolStripContainer2, null, 0, false);
         }
 
         private void VGAAutoAdjust()
@@ -207,8 +206,7 @@ namespace WFSmartControl.SmartControlUI
 
         private void ScreenRotateRadioButton_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.RadioButton radioButton = (System.Windows.Forms.RadioButton)sender;
-            ScreenRotateRadioButton_Ini(radioButton, true);
+            ScreenRotateRadioButton_Ini((System.Windows.Forms.RadioButton)sender, true);
         }
 
         private void Timer_RotateIni()
@@ -490,8 +488,7 @@ namespace WFSmartControl.SmartControlUI
 
         private void RadioButtonLanguage_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.RadioButton radioButton = (System.Windows.Forms.RadioButton)sender;
-            RadioButtonLanguageIni(radioButton, true);
+            RadioButtonLanguageIni((System.Windows.Forms.RadioButton)sender, true);
 
         }
 
