@@ -194,17 +194,17 @@ namespace WFSmartControl.SmartControlUI
         {
             // The value is treated as milliseconds since the last input. It is compared with 3 *
             // 1000 and with minute-to-millisecond conversions.
-            long lGetTime = CWinSysWithoutOperate.GetLastInputTime();
+            long lIdleTime = CWinSysWithoutOperate.GetLastInputTime();
             // Input within the last 3 s puts the mode back to MODE_ON. This re-arms both the
             // scheduled and the idle power-off, because both skip the send while the mode is
             // MODE_OFF.
-            if (lGetTime < 3 * 1000)// 3秒钟
+            if (lIdleTime < 3 * 1000)// 3秒钟
             {
                 curPowerMode_E = PowerMode_E.PowerMode__On;
             }
             /** 执意关机音或者睡眠，检测唤醒 **/
             if (curPowerMode_E == PowerMode_E.PowerMode__Off
-                && ((lGetTime - lWithoutOperateTimeSave) <= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer)))
+                && ((lIdleTime - lWithoutOperateTimeSave) <= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer)))
             {
                 // While the mode is MODE_OFF, every tick stops here until the idle time has grown
                 // by more than IdleTimer minutes past the value saved at power-off. This return
@@ -256,14 +256,14 @@ namespace WFSmartControl.SmartControlUI
                 // with the mode on, only the power-off is sent on that tick. When the mode is
                 // already MODE_OFF, this branch fails and the standby branch below can still run.
                 if (CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerTimer > 0 &&
-                    lGetTime >= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerTimer)
+                    lIdleTime >= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerTimer)
                     && curPowerMode_E != PowerMode_E.PowerMode__Off)
                 {
                     DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.VCPSETSTANDARDVALUE_TPVPOWERMODE, (int)BrisalioPowerMode_E.POWERMODEOFF);
                     curPowerMode_E = PowerMode_E.PowerMode__Off;
                 }
                 else if (CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer > 0 &&
-                         lGetTime >= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer))
+                         lIdleTime >= CTimeConversion.iMinuteToMillisecond(CSmartControlSetting.getInstance().CSmartControlPowerManage.IdleTimer))
                 {
                     // No mode flag is set here. The standby message is sent again on every tick
                     // while the idle time stays at or over IdleTimer.
@@ -272,7 +272,7 @@ namespace WFSmartControl.SmartControlUI
             }
             // This is reached only by ticks that pass both early returns. It is the reference used
             // for the MODE_OFF wake check above.
-            lWithoutOperateTimeSave = lGetTime;
+            lWithoutOperateTimeSave = lIdleTime;
         }
 
 
