@@ -589,18 +589,18 @@ namespace WFSmartControl.SmartControlUI
                 {
                     try
                     {
-                        string strTemp = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.PowerLED_E),
+                        string strPowerLEDName = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.PowerLED_E),
                                                       CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerLED);
                         // Enum.GetName returns null for an undefined value, so an unknown level is
                         // logged and no radio is ticked.
-                        if (string.IsNullOrEmpty(strTemp))
+                        if (string.IsNullOrEmpty(strPowerLEDName))
                         {
                             LogManager.GetLogger(LOG_TAG).Error("language=" + CSmartControlSetting.getInstance().CSmartControlPowerManage.PowerLED);
                             return;
                         }
                         // Enum names and radio names are compared on the part after "__". The two
                         // must share that suffix, e.g. radioButton__STEP2.
-                        if (StringDeal.ControlValueAfterStrDiv(strTemp, "__").Equals(StringDeal.ControlValueAfterStrDiv(c.Name, "__")))
+                        if (StringDeal.ControlValueAfterStrDiv(strPowerLEDName, "__").Equals(StringDeal.ControlValueAfterStrDiv(c.Name, "__")))
                         {
                             this.RadioButtonPowerLEDIni((RadioButton)c, bSendCommand);
                             return;
