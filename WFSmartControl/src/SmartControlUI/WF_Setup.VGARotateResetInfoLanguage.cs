@@ -42,7 +42,7 @@ namespace WFSmartControl.SmartControlUI
                        // The value read back from the monitor is stored with no callbacks. The
                        // ValueChanged handler passes a callback that calls this method again with
                        // bSendCommand true.
-                       CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock)), CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, iValue, null, null); 
+                       CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock), CSmartControlSetting.getInstance(false).CSmartControlVGA.Clock, iValue, null, null); 
                     }));
 
                 }
@@ -52,7 +52,7 @@ namespace WFSmartControl.SmartControlUI
                     this.BeginInvoke(new Action(() => 
                     {
                          iValue = this.mTrackBar_IniDDCCIStandard(metroTrackBar, this.VGAmLabel_Value__Phase, CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, ref iMaxValue, bSendCommand, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_Phase);
-                         CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase)), CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, iValue, null, null); 
+                         CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase), CSmartControlSetting.getInstance(false).CSmartControlVGA.Phase, iValue, null, null); 
                     
                     }));
                 }
@@ -62,7 +62,7 @@ namespace WFSmartControl.SmartControlUI
                     this.BeginInvoke(new Action(() => 
                     {
                         iValue = this.mTrackBar_IniDDCCIStandard(metroTrackBar, this.VGAmLabel_Value__HPosition, CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, ref iMaxValue, bSendCommand, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_HPosition); 
-                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition)), CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, iValue, null, null); 
+                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition), CSmartControlSetting.getInstance(false).CSmartControlVGA.HPosition, iValue, null, null); 
                     
                     }));
                 }
@@ -72,7 +72,7 @@ namespace WFSmartControl.SmartControlUI
                     this.BeginInvoke(new Action(() => 
                     {
                         iValue = this.mTrackBar_IniDDCCIStandard(metroTrackBar, this.VGAmLabel_Value__VPosition, CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, ref iMaxValue, bSendCommand, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_VPosition);
-                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, (Expression<Func<int, int>>)(it => CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition)), CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, iValue, null, null); 
+                        CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, CNameReflecte.GetVarName<int>(CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, it => CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition), CSmartControlSetting.getInstance(false).CSmartControlVGA.VPosition, iValue, null, null); 
                     
                     }));
                 }
@@ -98,10 +98,10 @@ namespace WFSmartControl.SmartControlUI
                         object objCurValue = p.GetValue(CSmartControlSetting.getInstance(false).CSmartControlVGA, null);
                         // The callback re-runs VGAmTrackBar__Ini with bSendCommand true for this
                         // trackbar.
-                        objCurValue = CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, p.Name, objCurValue, metroTrackBar.Value, (Action)(() =>
+                        objCurValue = CSmartControlSetting.getInstance(false).ValueSet(CSmartControlSetting.getInstance(false).CSmartControlVGA, p.Name, objCurValue, metroTrackBar.Value, () =>
                         {
                             this.VGAmTrackBar__Ini(metroTrackBar, true);
-                        }), null);
+                        }, null);
                         // Only the first matching property is handled. Because the catch is inside
                         // the loop, an error on one property still lets later properties be tried.
                         break;
@@ -116,10 +116,9 @@ namespace WFSmartControl.SmartControlUI
 
         private void VGAmButton__AutoAdjust_Click(object sender, EventArgs e)
         {
-             MethodInvoker mAsyncHandleDelegateWithoutReturnData_Process = this.VGAAutoAdjust;
              // VGAAutoAdjust blocks for about six seconds, so it is handed to the
              // progress-indicator helper for the selected tab instead of being called here.
-             CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, mAsyncHandleDelegateWithoutReturnData_Process, (SkinTabPage)((TabControl)(this.skinTabControlMain)).SelectedTab, this.toolStripContainer2, (Action)null, 0, false);
+             CProIndeicatorAsyncHandle.getCProIndeicatorAsyncHandle().AsyncHandle(this, skinTabControlMain, this.VGAAutoAdjust, (SkinTabPage)this.skinTabControlMain.SelectedTab, this.toolStripContainer2, null, 0, false);
         }
 
         private void VGAAutoAdjust()
@@ -207,18 +206,17 @@ namespace WFSmartControl.SmartControlUI
 
         private void ScreenRotateRadioButton_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.RadioButton radioButton = (System.Windows.Forms.RadioButton)sender;
-            ScreenRotateRadioButton_Ini(radioButton, true);
+            ScreenRotateRadioButton_Ini((System.Windows.Forms.RadioButton)sender, true);
         }
 
         private void Timer_RotateIni()
         {
-            int outputValue = 0;
-            int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref outputValue);
-            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + curMaxvalue);
+            int iMaxValue = 0;
+            int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref iMaxValue);
+            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + iCurValue);
             // A return value of 1 to 4 is the only sign that the monitor reports an orientation.
             // For any other value no polling starts.
-            if (curMaxvalue == 1 || curMaxvalue == 2 || curMaxvalue == 3 || curMaxvalue == 4)
+            if (iCurValue == 1 || iCurValue == 2 || iCurValue == 3 || iCurValue == 4)
             {
                 // If the timer is already running, this is skipped, so its current interval (5000
                 // ms from Timer_RotateSwitch) is not reset to 3000 ms.
@@ -261,15 +259,15 @@ namespace WFSmartControl.SmartControlUI
 
         private void Timer_Rotate_Tick(object sender, EventArgs e)
         {
-            int outputValue = 0;
-            int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref outputValue);
-            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + curMaxvalue);
-            if (curMaxvalue == 1 || curMaxvalue == 2 || curMaxvalue == 3 || curMaxvalue == 4)
+            int iMaxValue = 0;
+            int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref iMaxValue);
+            LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("retvalue = " + iCurValue);
+            if (iCurValue == 1 || iCurValue == 2 || iCurValue == 3 || iCurValue == 4)
             {
                 // Values 1 to 4 map to 0, 90, 180 and 270 degrees. Every tick that reads a value
                 // in this range calls setOrientation, whether or not the value changed since the
                 // last tick.
-                switch (curMaxvalue)
+                switch (iCurValue)
                 {
                     case 1:
                         this.ScreenRotateRadioButton_Ini(this.ScreenRotaterButtonDegree__0, true);
@@ -284,7 +282,7 @@ namespace WFSmartControl.SmartControlUI
                         this.ScreenRotateRadioButton_Ini(this.ScreenRotaterButtonDegree__270, true);
                         break;
                 }
-                iPreValue = curMaxvalue;
+                iPreValue = iCurValue;
             }
         }
 
@@ -294,9 +292,9 @@ namespace WFSmartControl.SmartControlUI
             // this method returns.
             this.Invoke(new Action(() =>
             {
-                int outputValue = 0;
-                int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref outputValue);
-                if (curMaxvalue == 1 || curMaxvalue == 2 || curMaxvalue == 3 || curMaxvalue == 4)
+                int iMaxValue = 0;
+                int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ScreenRotateOrientation, ref iMaxValue);
+                if (iCurValue == 1 || iCurValue == 2 || iCurValue == 3 || iCurValue == 4)
                 {
                     this.checkBox_AutomaticOrientation.Enabled = true;
                     this.checkBox_AutomaticOrientation.Checked = CSmartControlSetting.getInstance(false).CSmartControlCfg.AutoOrientation;
@@ -406,16 +404,16 @@ namespace WFSmartControl.SmartControlUI
             }
             if (!bSendCommand)
             {
-                int outputValue = 0;
-                // The return value becomes the stored language. outputValue is used only as the
+                int iMaxValue = 0;
+                // The return value becomes the stored language. iMaxValue is used only as the
                 // upper bound for enabling radio buttons.
-                int curMaxvalue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ExtendLanguage, ref outputValue);
-                CSmartControlSetting.getInstance(false).CSmartControlCfg.Language = (int)curMaxvalue;
-                if (outputValue > 0)
+                int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.eVC_ExtendLanguage, ref iMaxValue);
+                CSmartControlSetting.getInstance(false).CSmartControlCfg.Language = iCurValue;
+                if (iMaxValue > 0)
                 {
                     string strValueKey = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Language_E).Name, "_", 1) + "__";
-                    CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Language_E>(this.panel_Language, outputValue, this, strLanguage_SupportValue, strValueKey);
-                    LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("iMaxValue = " + outputValue);
+                    CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Language_E>(this.panel_Language, iMaxValue, this, strLanguage_SupportValue, strValueKey);
+                    LogManager.GetLogger(WF_Setup.LOG_TAG).Debug("iMaxValue = " + iMaxValue);
 
                 }
             }
@@ -490,8 +488,7 @@ namespace WFSmartControl.SmartControlUI
 
         private void RadioButtonLanguage_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.RadioButton radioButton = (System.Windows.Forms.RadioButton)sender;
-            RadioButtonLanguageIni(radioButton, true);
+            RadioButtonLanguageIni((System.Windows.Forms.RadioButton)sender, true);
 
         }
 
