@@ -246,7 +246,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 // The search key is the opcode as two upper-case hex digits plus "(". For example,
                 // opcode 0x0C gives "0C(".
-                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.Color.VCPOpCode).ToString("X2") + @"(");
+                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.Color.VCPOpCode.ToString("X2") + @"(");
 
                 if (string.IsNullOrEmpty(sColorTemplateModeSupport))
                 {
@@ -346,7 +346,7 @@ namespace WFSmartControl.SmartControlUI
         {
             if (!string.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
             {
-                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.Color.VCPOpCode).ToString("X2") + @"(");
+                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.Color.VCPOpCode.ToString("X2") + @"(");
 
                 if (string.IsNullOrEmpty(sColorTemplateModeSupport))
                 {
@@ -981,7 +981,7 @@ namespace WFSmartControl.SmartControlUI
         {
             if (!string.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
             {
-                sSmartImageModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode).ToString("X2") + @"(");
+                sSmartImageModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode.ToString("X2") + @"(");
 
                 if (string.IsNullOrEmpty(sSmartImageModeSupport))
                 {
@@ -1214,7 +1214,7 @@ namespace WFSmartControl.SmartControlUI
                 return;
             }
 
-            SmartImageSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode).ToString("X2") + @"(");
+            SmartImageSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode.ToString("X2") + @"(");
             if (string.IsNullOrEmpty(SmartImageSupport))
             {
                 this.BeginInvoke(new Action(() =>
