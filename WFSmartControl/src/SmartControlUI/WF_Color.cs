@@ -281,9 +281,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 int iMaxValue = 0;
 
-                int monitorCCIColorTemp = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
-
-                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = monitorCCIColorTemp;
+                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
 
                 if (iMaxValue > 0)
                 {
@@ -382,9 +380,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 int iMaxValue = 0;
 
-                int monitorCCIColorTemp = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
-
-                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = monitorCCIColorTemp;
+                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
 
                 if (iMaxValue > 0)
                 {
@@ -872,9 +868,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 int iMaxValue = 0;
 
-                int monitorCCIDisplayGamma = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.DisplayGammaAdjustment, ref iMaxValue);
-
-                CSmartControlSetting.getInstance(false).CSmartControlColor.Gamma = monitorCCIDisplayGamma;
+                CSmartControlSetting.getInstance(false).CSmartControlColor.Gamma = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.DisplayGammaAdjustment, ref iMaxValue);
 
                 if (iMaxValue > 0)
                 {
@@ -1076,9 +1070,7 @@ namespace WFSmartControl.SmartControlUI
                 {
                     int iMaxValue = 0;
 
-                    int monitorCCISmartImage = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode, ref iMaxValue);
-
-                    CSmartControlSetting.getInstance(false).CSmartControlColor.SmartImage = monitorCCISmartImage;
+                    CSmartControlSetting.getInstance(false).CSmartControlColor.SmartImage = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode, ref iMaxValue);
 
                     if (iMaxValue > 0)
                     {
