@@ -1243,7 +1243,6 @@ namespace WFSmartControl.SmartControlUI
 
             GameSyncDataGridViewUIIni();
 
-            CSmartControlColor smartControlColor = CSmartControlSetting.getInstance(false).CSmartControlColor;
             this.BeginInvoke(new Action(() =>
             {
                 // The checkbox and timer mirror the saved GameSyncIsOpen flag.
