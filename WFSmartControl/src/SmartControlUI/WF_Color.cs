@@ -1450,11 +1450,11 @@ namespace WFSmartControl.SmartControlUI
             int iIndex = e.RowIndex;
             if (e.RowIndex < dataGridViewAppList.Rows.Count)
             {
-                bool supported = (bool)dataGridViewAppList.Rows[iIndex].Cells[0].EditedFormattedValue;
+                bool bOpen = (bool)dataGridViewAppList.Rows[iIndex].Cells[0].EditedFormattedValue;
                 string sApplicationName = dataGridViewAppList.Rows[iIndex].Cells[1].EditedFormattedValue.ToString();
                 string sGameSyncApplicationUseMode = dataGridViewAppList.Rows[iIndex].Cells[2].EditedFormattedValue.ToString();
 
-                if (supported)
+                if (bOpen)
                 {
                     // An enabled row with no mode chosen is neither stored nor removed until a
                     // mode is picked.
@@ -1474,7 +1474,7 @@ namespace WFSmartControl.SmartControlUI
                     // Converts display text to the enum name. Text that is not a key leaves null,
                     // and that entry is later skipped by GameSyncChgModeByCurApplication.
                     DTApplicationUseMode.TryGetValue(sGameSyncApplicationUseMode, out sGameModeUserString);
-                    CSmartControlGameSyncApp app = new CSmartControlGameSyncApp(supported, sApplicationName, sGameModeUserString);
+                    CSmartControlGameSyncApp app = new CSmartControlGameSyncApp(bOpen, sApplicationName, sGameModeUserString);
                     CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.Add(app);
                     GameSyncChgModeSaveAppList();
                 }
