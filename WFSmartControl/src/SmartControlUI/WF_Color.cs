@@ -1463,11 +1463,11 @@ namespace WFSmartControl.SmartControlUI
                         return;
                     }
 
-                    int iIdex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
-                    if (iIdex >= 0)
+                    int iAppIndex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
+                    if (iAppIndex >= 0)
                     {
                         // Removing before adding keeps one entry per application name.
-                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iIdex);
+                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iAppIndex);
                     }
 
                     string sGameModeUserString = string.Empty;
@@ -1481,10 +1481,10 @@ namespace WFSmartControl.SmartControlUI
                 else
                 {
                     // Unchecking deletes the entry and saves only if one existed.
-                    int iIdex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
-                    if (iIdex >= 0)
+                    int iAppIndex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
+                    if (iAppIndex >= 0)
                     {
-                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iIdex);
+                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iAppIndex);
                         GameSyncChgModeSaveAppList();
                     }
                 }
@@ -1605,15 +1605,15 @@ namespace WFSmartControl.SmartControlUI
         {
             if (!recordDataGridViewProcessNameList.Contains(sProcessName))
             {
-                int iIdex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sProcessName);
-                if (iIdex >= 0)
+                int iAppIndex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sProcessName);
+                if (iAppIndex >= 0)
                 {
                     // Reverse lookup from the stored enum name to its display text. If no text
                     // maps to it, Key is null and the row shows no mode.
-                    string sApplicationUseModeUI = DTApplicationUseMode.FirstOrDefault(q => q.Value == CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iIdex].sApplicationUseMode).Key;
+                    string sApplicationUseModeUI = DTApplicationUseMode.FirstOrDefault(q => q.Value == CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iAppIndex].sApplicationUseMode).Key;
                     this.BeginInvoke(new Action(() =>
                     {
-                        DataGridViewRowAdd(sProcessName, sApplicationUseModeUI, CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iIdex].bOpen);
+                        DataGridViewRowAdd(sProcessName, sApplicationUseModeUI, CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iAppIndex].bOpen);
                     }));
                 }
                 else
