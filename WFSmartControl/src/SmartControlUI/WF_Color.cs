@@ -444,11 +444,11 @@ namespace WFSmartControl.SmartControlUI
 
             foreach (int value in Enum.GetValues(typeof(CSmartControlBRISALIOExtCmd.Color_E)))
             {
-                string smartText = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Color_E), value);
+                string strMode = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Color_E), value);
 
                 try
                 {
-                    if (StringDeal.ControlValueAfterStrDiv(smartText, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
+                    if (StringDeal.ControlValueAfterStrDiv(strMode, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
                     {
                         if (bSendCommand)
                         {
@@ -927,11 +927,11 @@ namespace WFSmartControl.SmartControlUI
 
             foreach (int value in Enum.GetValues(typeof(CSmartControlBRISALIOExtCmd.Gamma_E)))
             {
-                string smartText = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Gamma_E), value);
+                string gammaMode = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Gamma_E), value);
 
                 try
                 {
-                    if (StringDeal.ControlValueAfterStrDiv(smartText, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
+                    if (StringDeal.ControlValueAfterStrDiv(gammaMode, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
                     {
                         if (bSendCommand)
                         {
