@@ -1579,16 +1579,16 @@ namespace WFSmartControl.SmartControlUI
 
             System.Diagnostics.Process[] pro = System.Diagnostics.Process.GetProcesses(System.Environment.MachineName);
 
-            string sProcessNameInternal = string.Empty;
+            string sLastProcessName = string.Empty;
 
             foreach (System.Diagnostics.Process process in pro)
             {
                 // Only processes with a main window are listed, and this program's own process is
-                // excluded. sProcessNameInternal drops only consecutive repeats of a name; other
+                // excluded. sLastProcessName drops only consecutive repeats of a name; other
                 // repeats are filtered by recordDataGridViewProcessNameList.
-                if ((process.MainWindowHandle != System.IntPtr.Zero) && (!sProcessNameInternal.Equals(process.ProcessName)) && (!currentProcess.ProcessName.Equals(process.ProcessName)))
+                if ((process.MainWindowHandle != System.IntPtr.Zero) && (!sLastProcessName.Equals(process.ProcessName)) && (!currentProcess.ProcessName.Equals(process.ProcessName)))
                 {
-                    sProcessNameInternal = process.ProcessName;
+                    sLastProcessName = process.ProcessName;
                     try
                     {
                         callBackTraversalProcess(process.ProcessName);
