@@ -1577,11 +1577,11 @@ namespace WFSmartControl.SmartControlUI
             //遍历进程并保存非系统进程
             System.Diagnostics.Process currentProcess = System.Diagnostics.Process.GetCurrentProcess();
 
-            System.Diagnostics.Process[] pro = System.Diagnostics.Process.GetProcesses(System.Environment.MachineName);
+            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses(System.Environment.MachineName);
 
             string sLastProcessName = string.Empty;
 
-            foreach (System.Diagnostics.Process process in pro)
+            foreach (System.Diagnostics.Process process in processes)
             {
                 // Only processes with a main window are listed, and this program's own process is
                 // excluded. sLastProcessName drops only consecutive repeats of a name; other
