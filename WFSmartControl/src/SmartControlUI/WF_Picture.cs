@@ -212,7 +212,7 @@ namespace WFSmartControl.SmartControlUI
             CSmartControlSetting.getInstance().CSmartControlPicture.Brightness = 70;
             for (int i = 0; i < WF_Base.G_aListDisplayName.Count; i++)
             {
-                DDCHelperAPI.setStandardDDCCIValue_CS(i, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.Brightness, (int)CSmartControlSetting.getInstance().CSmartControlPicture.Brightness);
+                DDCHelperAPI.setStandardDDCCIValue_CS(i, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.Brightness, CSmartControlSetting.getInstance().CSmartControlPicture.Brightness);
             }
         }
 
@@ -287,7 +287,7 @@ namespace WFSmartControl.SmartControlUI
 					{
 						// Enum.GetName returns null for a value that is not a member. The method
 						// then returns without checking any button.
-						String strCurPictureFormat = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E), (int)CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat);
+						String strCurPictureFormat = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E), CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat);
 						if (string.IsNullOrEmpty(strCurPictureFormat))
 						{
 							LogManager.GetLogger(LOG_TAG).Error("PictureFormat=" + CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat.ToString());
@@ -715,7 +715,7 @@ namespace WFSmartControl.SmartControlUI
 				{
 					try
 					{
-						String SourceCurValue = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E), (int)CSmartControlSetting.getInstance().CSmartControlPicture.Source);
+						String SourceCurValue = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E), CSmartControlSetting.getInstance().CSmartControlPicture.Source);
 						if (string.IsNullOrEmpty(SourceCurValue))
 						{
 							LogManager.GetLogger(LOG_TAG).Error("Source=" + CSmartControlSetting.getInstance().CSmartControlPicture.Source.ToString());
