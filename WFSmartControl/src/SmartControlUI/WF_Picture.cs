@@ -540,9 +540,9 @@ namespace WFSmartControl.SmartControlUI
 			{
 				// The stored flag is sent as 2 for on and 0 for off.
 				if (CSmartControlSetting.getInstance().CSmartControlPicture.ResolutionNotifier)
-					iCurValue = 2;
+					iCurValue = (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.ResolutionNotifier_E.ResolutionNotifier__On;
 				else
-					iCurValue = 0;
+					iCurValue = (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.ResolutionNotifier_E.ResolutionNotifier__Off;
 				DDCHelperAPI.setStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.ResolutionNotifier, iCurValue);
 
 			
@@ -551,7 +551,7 @@ namespace WFSmartControl.SmartControlUI
 			{
 				iCurValue =				DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.ResolutionNotifier, ref iMaxValue0);
 				// Only 2 reads as on. Every other value, 0 included, counts as off.
-				if (iCurValue == 2)
+				if (iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.ResolutionNotifier_E.ResolutionNotifier__On)
 					CSmartControlSetting.getInstance().CSmartControlPicture.ResolutionNotifier = true;
 				else
 					CSmartControlSetting.getInstance().CSmartControlPicture.ResolutionNotifier = false;
