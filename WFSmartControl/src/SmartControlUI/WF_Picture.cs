@@ -807,7 +807,7 @@ namespace WFSmartControl.SmartControlUI
 
 
 			// Only source values 1 and 2 show the VGA settings button.
-			if ((iCurValue == 1) || (iCurValue == 2))
+			if ((iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__VGA1) || (iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__DSub))
 			{
 				this.BeginInvoke(new Action(delegate ()
 				{
@@ -847,7 +847,7 @@ namespace WFSmartControl.SmartControlUI
 				iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource, ref iMaxValue0) & 0xFF;
 			}
 			LogManager.GetLogger(LOG_TAG).Info("iSourceValue = " + iCurValue.ToString());
-			if ((iCurValue == 1) || (iCurValue == 2))
+			if ((iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__VGA1) || (iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__DSub))
 			{
 				this.BeginInvoke(new Action(delegate ()
 				{
