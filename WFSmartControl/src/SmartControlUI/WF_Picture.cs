@@ -270,8 +270,8 @@ namespace WFSmartControl.SmartControlUI
 				// above zero.
 				if (iMaxValue0 > 0)
 				{
-					String strModeComboBoxName = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E).Name, "_", 1) + "__";
-					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E>(this.PictureFormattableLayoutPanel, iMaxValue0, this, strPictureFormatSupport, strModeComboBoxName);
+					String strModePreFix = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E).Name, "_", 1) + "__";
+					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E>(this.PictureFormattableLayoutPanel, iMaxValue0, this, strPictureFormatSupport, strModePreFix);
 					LogManager.GetLogger(LOG_TAG).Debug("iMaxValue = " + iMaxValue0.ToString());
 				}
 
@@ -701,8 +701,8 @@ namespace WFSmartControl.SmartControlUI
 
 				if (iMaxValue0 > 0)
 				{
-					String strModeComboBoxName = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E).Name, "_", 1) + "__";
-					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E>(this.tableLayoutPanel_Source, iMaxValue0, this, strSourceSupport, strModeComboBoxName);
+					String strModePreFix = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E).Name, "_", 1) + "__";
+					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E>(this.tableLayoutPanel_Source, iMaxValue0, this, strSourceSupport, strModePreFix);
 					LogManager.GetLogger(LOG_TAG).Debug("iMaxValue = " + iMaxValue0.ToString() + " iCurValue =" + iCurValue.ToString());
 				}
 				fnShowVGASetting(CSmartControlSetting.getInstance().CSmartControlPicture.Source);
