@@ -715,13 +715,13 @@ namespace WFSmartControl.SmartControlUI
 				{
 					try
 					{
-						String SourceCurValue = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E), CSmartControlSetting.getInstance().CSmartControlPicture.Source);
-						if (string.IsNullOrEmpty(SourceCurValue))
+						String strCurSource = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E), CSmartControlSetting.getInstance().CSmartControlPicture.Source);
+						if (string.IsNullOrEmpty(strCurSource))
 						{
 							LogManager.GetLogger(LOG_TAG).Error("Source=" + CSmartControlSetting.getInstance().CSmartControlPicture.Source.ToString());
 							return;
 						}
-						if (StringDeal.ControlValueAfterStrDiv(SourceCurValue, "__").Equals(StringDeal.ControlValueAfterStrDiv(contril.Name, "__")))
+						if (StringDeal.ControlValueAfterStrDiv(strCurSource, "__").Equals(StringDeal.ControlValueAfterStrDiv(contril.Name, "__")))
 						{
 							this.RadioButtonSourceIni((RadioButton)contril, bSendCommand);
 							return;
