@@ -279,9 +279,9 @@ namespace WFSmartControl.SmartControlUI
 
 
 
-			foreach (Control contril in PictureFormattableLayoutPanel.Controls)
+			foreach (Control control in PictureFormattableLayoutPanel.Controls)
 			{
-				if (contril is RadioButton)
+				if (control is RadioButton)
 				{
 					try
 					{
@@ -296,9 +296,9 @@ namespace WFSmartControl.SmartControlUI
 						// The enum name and the control name are both cut at "__" and compared.
 						// For example, PicFormatrButton__16_9 pairs with the member ending in
 						// 16_9. Renaming a designer control breaks the pairing.
-						if (StringDeal.ControlValueAfterStrDiv(strCurPictureFormat, "__").Equals(StringDeal.ControlValueAfterStrDiv(contril.Name, "__")))
+						if (StringDeal.ControlValueAfterStrDiv(strCurPictureFormat, "__").Equals(StringDeal.ControlValueAfterStrDiv(control.Name, "__")))
 						{
-							this.PicturFormatRadioButtonIni((RadioButton)contril, bSendCommand);
+							this.PicturFormatRadioButtonIni((RadioButton)control, bSendCommand);
 							return;
 						}
 					}
@@ -709,9 +709,9 @@ namespace WFSmartControl.SmartControlUI
 			}
 
 
-			foreach (Control contril in tableLayoutPanel_Source.Controls)
+			foreach (Control control in tableLayoutPanel_Source.Controls)
 			{
-				if (contril is RadioButton)
+				if (control is RadioButton)
 				{
 					try
 					{
@@ -721,9 +721,9 @@ namespace WFSmartControl.SmartControlUI
 							LogManager.GetLogger(LOG_TAG).Error("Source=" + CSmartControlSetting.getInstance().CSmartControlPicture.Source.ToString());
 							return;
 						}
-						if (StringDeal.ControlValueAfterStrDiv(strCurSource, "__").Equals(StringDeal.ControlValueAfterStrDiv(contril.Name, "__")))
+						if (StringDeal.ControlValueAfterStrDiv(strCurSource, "__").Equals(StringDeal.ControlValueAfterStrDiv(control.Name, "__")))
 						{
-							this.RadioButtonSourceIni((RadioButton)contril, bSendCommand);
+							this.RadioButtonSourceIni((RadioButton)control, bSendCommand);
 							return;
 						}
 					}
@@ -864,11 +864,11 @@ namespace WFSmartControl.SmartControlUI
 				return;
 
 			}
-			foreach (Control contril in this.panelVGA.Controls)
+			foreach (Control control in this.panelVGA.Controls)
 			{
-				if (contril is MetroTrackBar)
+				if (control is MetroTrackBar)
 				{
-					this.VGAmTrackBar__Ini((MetroTrackBar)contril,  bSendCommand);
+					this.VGAmTrackBar__Ini((MetroTrackBar)control,  bSendCommand);
 				}
 			}
 		}
@@ -1079,31 +1079,31 @@ namespace WFSmartControl.SmartControlUI
 
 		private void PIPPBPEventIni()
 		{
-			foreach (Control contril in this.PIPPBPSizetableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPSizetableLayoutPanel.Controls)
 			{
-				contril.Click += new EventHandler(PIPPBPSizeRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPSizeRadioButton_Click);
 			}
 
-			foreach (Control contril in this.PIPPBPLocationtableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPLocationtableLayoutPanel.Controls)
 			{
 
 
-				contril.Click += new EventHandler(PIPPBPLocationRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPLocationRadioButton_Click);
 			}
 
 
-			foreach (Control contril in this.PIPPBPInputSourcetableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPInputSourcetableLayoutPanel.Controls)
 			{
 
 				
-				contril.Click += new EventHandler(PIPPBPInputSourceRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPInputSourceRadioButton_Click);
 			}
 
 
-			foreach (Control contril in this.PIPPBPModetableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPModetableLayoutPanel.Controls)
 			{
 				
-				contril.Click += new EventHandler(PIPPBPModeRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPModeRadioButton_Click);
 			}
 
 			this.PIPPBPbutton__Swap.Click += new EventHandler(PIPPBPbutton__Swap_Click);
