@@ -955,17 +955,17 @@ namespace WFSmartControl.SmartControlUI
 		{
 			MetroTrackBar metroTrackBar = (MetroTrackBar)sender;
 
-			foreach (PropertyInfo pro in CSmartControlSetting.getInstance().CSmartControlVGA.GetType().GetProperties())
+			foreach (PropertyInfo propInfo in CSmartControlSetting.getInstance().CSmartControlVGA.GetType().GetProperties())
 			{
 				try
 				{
 					// The track bar name after "__" must equal a property name of
 					// CSmartControlVGA. For example, VGAmTrackBar__Clock maps to Clock.
-					if (pro.Name.Equals(StringDeal.ControlValueAfterStrDiv(metroTrackBar.Name, "__")))
+					if (propInfo.Name.Equals(StringDeal.ControlValueAfterStrDiv(metroTrackBar.Name, "__")))
 					{
-						object value = pro.GetValue(CSmartControlSetting.getInstance().CSmartControlVGA, null);
+						object value = propInfo.GetValue(CSmartControlSetting.getInstance().CSmartControlVGA, null);
 						CSmartControlSetting.getInstance().ValueSet(CSmartControlSetting.getInstance().CSmartControlVGA,
-							pro.Name, value, metroTrackBar.Value,
+							propInfo.Name, value, metroTrackBar.Value,
 							() =>
 							{
 								VGAmTrackBar__Ini(metroTrackBar, true);
