@@ -222,10 +222,9 @@ namespace WFSmartControl.SmartControlUI
 			if(!String.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
 			
 			{
-				Byte PictureFormat=(byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PictureFormat;
 				// The capabilities entry is looked up by the opcode as two uppercase hex digits
 				// plus "(". For example, code 0x1A is searched as "1A(".
-				strPictureFormatSupport=StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, PictureFormat.ToString("X2") + "(");
+				strPictureFormatSupport=StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PictureFormat).ToString("X2") + "(");
 				
 				// No entry for the opcode means the monitor lists no picture formats, so the page
 				// button is disabled and nothing is read.
@@ -649,8 +648,7 @@ namespace WFSmartControl.SmartControlUI
 			// Same capability gate as picture format. An empty string leaves the panel enabled.
 			if (!String.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
 			{
-				Byte ucInputSource = (byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource;
-				strSourceSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ucInputSource.ToString("X2") + "(");
+				strSourceSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource).ToString("X2") + "(");
 
 				if (String.IsNullOrEmpty(strSourceSupport))
 				{
@@ -1015,8 +1013,7 @@ namespace WFSmartControl.SmartControlUI
 				}
 				else
 				{
-					Byte ucPIPPBPTypeSupport = (byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PIPPBPTypeSupport;
-					String strPIPPBPTypeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ucPIPPBPTypeSupport.ToString("X2") + "(");
+					String strPIPPBPTypeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PIPPBPTypeSupport).ToString("X2") + "(");
 					LogManager.GetLogger(LOG_TAG).Info("PIPPBPTypeSupport = " + strPIPPBPTypeSupport);
 
 					if (DDCHelperAPI.judgeMornitorSupportOneCapabilites((Byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PIPPBP) == false)
@@ -1134,8 +1131,7 @@ namespace WFSmartControl.SmartControlUI
 				}));
 				return;
 			}
-			Byte ucInputSource = (byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource;
-			String PIPPBPInputSource = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ucInputSource.ToString("X2") + "(");
+			String PIPPBPInputSource = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource).ToString("X2") + "(");
 			if (string.IsNullOrEmpty(PIPPBPInputSource))
 			{
 				this.BeginInvoke(new Action(delegate ()
