@@ -263,8 +263,7 @@ namespace WFSmartControl.SmartControlUI
 				int iMaxValue0 = 0;
 				// The format is read from the monitor only on a refresh. On a send, the stored
 				// value is used.
-				int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.PictureFormat, ref iMaxValue0);
-				CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat = iCurValue;
+				CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.PictureFormat, ref iMaxValue0);
 				// Radio buttons are enabled or disabled only when the monitor reports a maximum
 				// above zero.
 				if (iMaxValue0 > 0)
