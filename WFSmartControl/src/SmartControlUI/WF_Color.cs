@@ -246,7 +246,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 // The search key is the opcode as two upper-case hex digits plus "(". For example,
                 // opcode 0x0C gives "0C(".
-                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.Color.VCPOpCode).ToString("X2") + @"(");
+                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.Color.VCPOpCode.ToString("X2") + @"(");
 
                 if (string.IsNullOrEmpty(sColorTemplateModeSupport))
                 {
@@ -281,9 +281,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 int iMaxValue = 0;
 
-                int monitorCCIColorTemp = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
-
-                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = monitorCCIColorTemp;
+                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
 
                 if (iMaxValue > 0)
                 {
@@ -346,7 +344,7 @@ namespace WFSmartControl.SmartControlUI
         {
             if (!string.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
             {
-                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.Color.VCPOpCode).ToString("X2") + @"(");
+                sColorTemplateModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.Color.VCPOpCode.ToString("X2") + @"(");
 
                 if (string.IsNullOrEmpty(sColorTemplateModeSupport))
                 {
@@ -382,9 +380,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 int iMaxValue = 0;
 
-                int monitorCCIColorTemp = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
-
-                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = monitorCCIColorTemp;
+                CSmartControlSetting.getInstance(false).CSmartControlColor.ColorTemplate = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.Color.VCPOpCode, ref iMaxValue);
 
                 if (iMaxValue > 0)
                 {
@@ -448,11 +444,11 @@ namespace WFSmartControl.SmartControlUI
 
             foreach (int value in Enum.GetValues(typeof(CSmartControlBRISALIOExtCmd.Color_E)))
             {
-                string smartText = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Color_E), value);
+                string strMode = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Color_E), value);
 
                 try
                 {
-                    if (StringDeal.ControlValueAfterStrDiv(smartText, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
+                    if (StringDeal.ControlValueAfterStrDiv(strMode, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
                     {
                         if (bSendCommand)
                         {
@@ -872,9 +868,7 @@ namespace WFSmartControl.SmartControlUI
             {
                 int iMaxValue = 0;
 
-                int monitorCCIDisplayGamma = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.DisplayGammaAdjustment, ref iMaxValue);
-
-                CSmartControlSetting.getInstance(false).CSmartControlColor.Gamma = monitorCCIDisplayGamma;
+                CSmartControlSetting.getInstance(false).CSmartControlColor.Gamma = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CGMenuStdVCPCmd.eVCPOpCode_E.DisplayGammaAdjustment, ref iMaxValue);
 
                 if (iMaxValue > 0)
                 {
@@ -933,11 +927,11 @@ namespace WFSmartControl.SmartControlUI
 
             foreach (int value in Enum.GetValues(typeof(CSmartControlBRISALIOExtCmd.Gamma_E)))
             {
-                string smartText = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Gamma_E), value);
+                string gammaMode = Enum.GetName(typeof(CSmartControlBRISALIOExtCmd.Gamma_E), value);
 
                 try
                 {
-                    if (StringDeal.ControlValueAfterStrDiv(smartText, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
+                    if (StringDeal.ControlValueAfterStrDiv(gammaMode, "__").Equals(StringDeal.ControlValueAfterStrDiv(radioButton.Name, "__")))
                     {
                         if (bSendCommand)
                         {
@@ -981,7 +975,7 @@ namespace WFSmartControl.SmartControlUI
         {
             if (!string.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
             {
-                sSmartImageModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode).ToString("X2") + @"(");
+                sSmartImageModeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode.ToString("X2") + @"(");
 
                 if (string.IsNullOrEmpty(sSmartImageModeSupport))
                 {
@@ -1076,9 +1070,7 @@ namespace WFSmartControl.SmartControlUI
                 {
                     int iMaxValue = 0;
 
-                    int monitorCCISmartImage = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode, ref iMaxValue);
-
-                    CSmartControlSetting.getInstance(false).CSmartControlColor.SmartImage = monitorCCISmartImage;
+                    CSmartControlSetting.getInstance(false).CSmartControlColor.SmartImage = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CGMenuStdVCPCmd.eVCPOpCode_E)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode, ref iMaxValue);
 
                     if (iMaxValue > 0)
                     {
@@ -1214,7 +1206,7 @@ namespace WFSmartControl.SmartControlUI
                 return;
             }
 
-            SmartImageSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode).ToString("X2") + @"(");
+            SmartImageSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, CSmartControlBRISALIOExtCmd.SmartImage.VCPOpCode.ToString("X2") + @"(");
             if (string.IsNullOrEmpty(SmartImageSupport))
             {
                 this.BeginInvoke(new Action(() =>
@@ -1251,7 +1243,6 @@ namespace WFSmartControl.SmartControlUI
 
             GameSyncDataGridViewUIIni();
 
-            CSmartControlColor smartControlColor = CSmartControlSetting.getInstance(false).CSmartControlColor;
             this.BeginInvoke(new Action(() =>
             {
                 // The checkbox and timer mirror the saved GameSyncIsOpen flag.
@@ -1459,11 +1450,11 @@ namespace WFSmartControl.SmartControlUI
             int iIndex = e.RowIndex;
             if (e.RowIndex < dataGridViewAppList.Rows.Count)
             {
-                bool supported = (bool)dataGridViewAppList.Rows[iIndex].Cells[0].EditedFormattedValue;
+                bool bOpen = (bool)dataGridViewAppList.Rows[iIndex].Cells[0].EditedFormattedValue;
                 string sApplicationName = dataGridViewAppList.Rows[iIndex].Cells[1].EditedFormattedValue.ToString();
                 string sGameSyncApplicationUseMode = dataGridViewAppList.Rows[iIndex].Cells[2].EditedFormattedValue.ToString();
 
-                if (supported)
+                if (bOpen)
                 {
                     // An enabled row with no mode chosen is neither stored nor removed until a
                     // mode is picked.
@@ -1472,28 +1463,28 @@ namespace WFSmartControl.SmartControlUI
                         return;
                     }
 
-                    int iIdex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
-                    if (iIdex >= 0)
+                    int iAppIndex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
+                    if (iAppIndex >= 0)
                     {
                         // Removing before adding keeps one entry per application name.
-                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iIdex);
+                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iAppIndex);
                     }
 
                     string sGameModeUserString = string.Empty;
                     // Converts display text to the enum name. Text that is not a key leaves null,
                     // and that entry is later skipped by GameSyncChgModeByCurApplication.
                     DTApplicationUseMode.TryGetValue(sGameSyncApplicationUseMode, out sGameModeUserString);
-                    CSmartControlGameSyncApp app = new CSmartControlGameSyncApp(supported, sApplicationName, sGameModeUserString);
+                    CSmartControlGameSyncApp app = new CSmartControlGameSyncApp(bOpen, sApplicationName, sGameModeUserString);
                     CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.Add(app);
                     GameSyncChgModeSaveAppList();
                 }
                 else
                 {
                     // Unchecking deletes the entry and saves only if one existed.
-                    int iIdex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
-                    if (iIdex >= 0)
+                    int iAppIndex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sApplicationName);
+                    if (iAppIndex >= 0)
                     {
-                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iIdex);
+                        CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c.RemoveAt(iAppIndex);
                         GameSyncChgModeSaveAppList();
                     }
                 }
@@ -1586,18 +1577,18 @@ namespace WFSmartControl.SmartControlUI
             //遍历进程并保存非系统进程
             System.Diagnostics.Process currentProcess = System.Diagnostics.Process.GetCurrentProcess();
 
-            System.Diagnostics.Process[] pro = System.Diagnostics.Process.GetProcesses(System.Environment.MachineName);
+            System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses(System.Environment.MachineName);
 
-            string sProcessNameInternal = string.Empty;
+            string sLastProcessName = string.Empty;
 
-            foreach (System.Diagnostics.Process process in pro)
+            foreach (System.Diagnostics.Process process in processes)
             {
                 // Only processes with a main window are listed, and this program's own process is
-                // excluded. sProcessNameInternal drops only consecutive repeats of a name; other
+                // excluded. sLastProcessName drops only consecutive repeats of a name; other
                 // repeats are filtered by recordDataGridViewProcessNameList.
-                if ((process.MainWindowHandle != System.IntPtr.Zero) && (!sProcessNameInternal.Equals(process.ProcessName)) && (!currentProcess.ProcessName.Equals(process.ProcessName)))
+                if ((process.MainWindowHandle != System.IntPtr.Zero) && (!sLastProcessName.Equals(process.ProcessName)) && (!currentProcess.ProcessName.Equals(process.ProcessName)))
                 {
-                    sProcessNameInternal = process.ProcessName;
+                    sLastProcessName = process.ProcessName;
                     try
                     {
                         callBackTraversalProcess(process.ProcessName);
@@ -1614,15 +1605,15 @@ namespace WFSmartControl.SmartControlUI
         {
             if (!recordDataGridViewProcessNameList.Contains(sProcessName))
             {
-                int iIdex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sProcessName);
-                if (iIdex >= 0)
+                int iAppIndex = CSmartControlGameSyncAppList_c.GameSyncAppContainAppName(sProcessName);
+                if (iAppIndex >= 0)
                 {
                     // Reverse lookup from the stored enum name to its display text. If no text
                     // maps to it, Key is null and the row shows no mode.
-                    string sApplicationUseModeUI = DTApplicationUseMode.FirstOrDefault(q => q.Value == CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iIdex].sApplicationUseMode).Key;
+                    string sApplicationUseModeUI = DTApplicationUseMode.FirstOrDefault(q => q.Value == CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iAppIndex].sApplicationUseMode).Key;
                     this.BeginInvoke(new Action(() =>
                     {
-                        DataGridViewRowAdd(sProcessName, sApplicationUseModeUI, CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iIdex].bOpen);
+                        DataGridViewRowAdd(sProcessName, sApplicationUseModeUI, CSmartControlGameSyncAppList_c.CSmartControlGameSyncApp_c[iAppIndex].bOpen);
                     }));
                 }
                 else

@@ -212,7 +212,7 @@ namespace WFSmartControl.SmartControlUI
             CSmartControlSetting.getInstance().CSmartControlPicture.Brightness = 70;
             for (int i = 0; i < WF_Base.G_aListDisplayName.Count; i++)
             {
-                DDCHelperAPI.setStandardDDCCIValue_CS(i, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.Brightness, (int)CSmartControlSetting.getInstance().CSmartControlPicture.Brightness);
+                DDCHelperAPI.setStandardDDCCIValue_CS(i, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.Brightness, CSmartControlSetting.getInstance().CSmartControlPicture.Brightness);
             }
         }
 
@@ -222,10 +222,9 @@ namespace WFSmartControl.SmartControlUI
 			if(!String.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
 			
 			{
-				Byte PictureFormat=(byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PictureFormat;
 				// The capabilities entry is looked up by the opcode as two uppercase hex digits
 				// plus "(". For example, code 0x1A is searched as "1A(".
-				strPictureFormatSupport=StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, PictureFormat.ToString("X2") + "(");
+				strPictureFormatSupport=StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PictureFormat).ToString("X2") + "(");
 				
 				// No entry for the opcode means the monitor lists no picture formats, so the page
 				// button is disabled and nothing is read.
@@ -264,14 +263,13 @@ namespace WFSmartControl.SmartControlUI
 				int iMaxValue0 = 0;
 				// The format is read from the monitor only on a refresh. On a send, the stored
 				// value is used.
-				int iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.PictureFormat, ref iMaxValue0);
-				CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat = iCurValue;
+				CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.PictureFormat, ref iMaxValue0);
 				// Radio buttons are enabled or disabled only when the monitor reports a maximum
 				// above zero.
 				if (iMaxValue0 > 0)
 				{
-					String strModeComboBoxName = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E).Name, "_", 1) + "__";
-					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E>(this.PictureFormattableLayoutPanel, iMaxValue0, this, strPictureFormatSupport, strModeComboBoxName);
+					String strModePreFix = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E).Name, "_", 1) + "__";
+					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E>(this.PictureFormattableLayoutPanel, iMaxValue0, this, strPictureFormatSupport, strModePreFix);
 					LogManager.GetLogger(LOG_TAG).Debug("iMaxValue = " + iMaxValue0.ToString());
 				}
 
@@ -279,15 +277,15 @@ namespace WFSmartControl.SmartControlUI
 
 
 
-			foreach (Control contril in PictureFormattableLayoutPanel.Controls)
+			foreach (Control control in PictureFormattableLayoutPanel.Controls)
 			{
-				if (contril is RadioButton)
+				if (control is RadioButton)
 				{
 					try
 					{
 						// Enum.GetName returns null for a value that is not a member. The method
 						// then returns without checking any button.
-						String strCurPictureFormat = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E), (int)CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat);
+						String strCurPictureFormat = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.PictureFormat_E), CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat);
 						if (string.IsNullOrEmpty(strCurPictureFormat))
 						{
 							LogManager.GetLogger(LOG_TAG).Error("PictureFormat=" + CSmartControlSetting.getInstance().CSmartControlPicture.PictureFormat.ToString());
@@ -296,9 +294,9 @@ namespace WFSmartControl.SmartControlUI
 						// The enum name and the control name are both cut at "__" and compared.
 						// For example, PicFormatrButton__16_9 pairs with the member ending in
 						// 16_9. Renaming a designer control breaks the pairing.
-						if (StringDeal.ControlValueAfterStrDiv(strCurPictureFormat, "__").Equals(StringDeal.ControlValueAfterStrDiv(contril.Name, "__")))
+						if (StringDeal.ControlValueAfterStrDiv(strCurPictureFormat, "__").Equals(StringDeal.ControlValueAfterStrDiv(control.Name, "__")))
 						{
-							this.PicturFormatRadioButtonIni((RadioButton)contril, bSendCommand);
+							this.PicturFormatRadioButtonIni((RadioButton)control, bSendCommand);
 							return;
 						}
 					}
@@ -540,9 +538,9 @@ namespace WFSmartControl.SmartControlUI
 			{
 				// The stored flag is sent as 2 for on and 0 for off.
 				if (CSmartControlSetting.getInstance().CSmartControlPicture.ResolutionNotifier)
-					iCurValue = 2;
+					iCurValue = (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.ResolutionNotifier_E.ResolutionNotifier__On;
 				else
-					iCurValue = 0;
+					iCurValue = (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.ResolutionNotifier_E.ResolutionNotifier__Off;
 				DDCHelperAPI.setStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.ResolutionNotifier, iCurValue);
 
 			
@@ -551,7 +549,7 @@ namespace WFSmartControl.SmartControlUI
 			{
 				iCurValue =				DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, (CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.ResolutionNotifier, ref iMaxValue0);
 				// Only 2 reads as on. Every other value, 0 included, counts as off.
-				if (iCurValue == 2)
+				if (iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.ResolutionNotifier_E.ResolutionNotifier__On)
 					CSmartControlSetting.getInstance().CSmartControlPicture.ResolutionNotifier = true;
 				else
 					CSmartControlSetting.getInstance().CSmartControlPicture.ResolutionNotifier = false;
@@ -649,8 +647,7 @@ namespace WFSmartControl.SmartControlUI
 			// Same capability gate as picture format. An empty string leaves the panel enabled.
 			if (!String.IsNullOrEmpty(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites))
 			{
-				Byte ucInputSource = (byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource;
-				strSourceSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ucInputSource.ToString("X2") + "(");
+				strSourceSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource).ToString("X2") + "(");
 
 				if (String.IsNullOrEmpty(strSourceSupport))
 				{
@@ -701,29 +698,29 @@ namespace WFSmartControl.SmartControlUI
 
 				if (iMaxValue0 > 0)
 				{
-					String strModeComboBoxName = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E).Name, "_", 1) + "__";
-					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E>(this.tableLayoutPanel_Source, iMaxValue0, this, strSourceSupport, strModeComboBoxName);
+					String strModePreFix = StringDeal.BeforCountBackTheNCWithoutC(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E).Name, "_", 1) + "__";
+					CControlDeal.RadioButtonStateEnable<CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E>(this.tableLayoutPanel_Source, iMaxValue0, this, strSourceSupport, strModePreFix);
 					LogManager.GetLogger(LOG_TAG).Debug("iMaxValue = " + iMaxValue0.ToString() + " iCurValue =" + iCurValue.ToString());
 				}
 				fnShowVGASetting(CSmartControlSetting.getInstance().CSmartControlPicture.Source);
 			}
 
 
-			foreach (Control contril in tableLayoutPanel_Source.Controls)
+			foreach (Control control in tableLayoutPanel_Source.Controls)
 			{
-				if (contril is RadioButton)
+				if (control is RadioButton)
 				{
 					try
 					{
-						String SourceCurValue = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E), (int)CSmartControlSetting.getInstance().CSmartControlPicture.Source);
-						if (string.IsNullOrEmpty(SourceCurValue))
+						String strCurSource = Enum.GetName(typeof(CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E), CSmartControlSetting.getInstance().CSmartControlPicture.Source);
+						if (string.IsNullOrEmpty(strCurSource))
 						{
 							LogManager.GetLogger(LOG_TAG).Error("Source=" + CSmartControlSetting.getInstance().CSmartControlPicture.Source.ToString());
 							return;
 						}
-						if (StringDeal.ControlValueAfterStrDiv(SourceCurValue, "__").Equals(StringDeal.ControlValueAfterStrDiv(contril.Name, "__")))
+						if (StringDeal.ControlValueAfterStrDiv(strCurSource, "__").Equals(StringDeal.ControlValueAfterStrDiv(control.Name, "__")))
 						{
-							this.RadioButtonSourceIni((RadioButton)contril, bSendCommand);
+							this.RadioButtonSourceIni((RadioButton)control, bSendCommand);
 							return;
 						}
 					}
@@ -807,7 +804,7 @@ namespace WFSmartControl.SmartControlUI
 
 
 			// Only source values 1 and 2 show the VGA settings button.
-			if ((iCurValue == 1) || (iCurValue == 2))
+			if ((iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__VGA1) || (iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__DSub))
 			{
 				this.BeginInvoke(new Action(delegate ()
 				{
@@ -847,7 +844,7 @@ namespace WFSmartControl.SmartControlUI
 				iCurValue = DDCHelperAPI.getStandardDDCCIValue_CS(WF_Base.G_DisplayIDIndex, CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource, ref iMaxValue0) & 0xFF;
 			}
 			LogManager.GetLogger(LOG_TAG).Info("iSourceValue = " + iCurValue.ToString());
-			if ((iCurValue == 1) || (iCurValue == 2))
+			if ((iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__VGA1) || (iCurValue == (int)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.Source_E.Source__DSub))
 			{
 				this.BeginInvoke(new Action(delegate ()
 				{
@@ -864,11 +861,11 @@ namespace WFSmartControl.SmartControlUI
 				return;
 
 			}
-			foreach (Control contril in this.panelVGA.Controls)
+			foreach (Control control in this.panelVGA.Controls)
 			{
-				if (contril is MetroTrackBar)
+				if (control is MetroTrackBar)
 				{
-					this.VGAmTrackBar__Ini((MetroTrackBar)contril,  bSendCommand);
+					this.VGAmTrackBar__Ini((MetroTrackBar)control,  bSendCommand);
 				}
 			}
 		}
@@ -955,17 +952,17 @@ namespace WFSmartControl.SmartControlUI
 		{
 			MetroTrackBar metroTrackBar = (MetroTrackBar)sender;
 
-			foreach (PropertyInfo pro in CSmartControlSetting.getInstance().CSmartControlVGA.GetType().GetProperties())
+			foreach (PropertyInfo propInfo in CSmartControlSetting.getInstance().CSmartControlVGA.GetType().GetProperties())
 			{
 				try
 				{
 					// The track bar name after "__" must equal a property name of
 					// CSmartControlVGA. For example, VGAmTrackBar__Clock maps to Clock.
-					if (pro.Name.Equals(StringDeal.ControlValueAfterStrDiv(metroTrackBar.Name, "__")))
+					if (propInfo.Name.Equals(StringDeal.ControlValueAfterStrDiv(metroTrackBar.Name, "__")))
 					{
-						object value = pro.GetValue(CSmartControlSetting.getInstance().CSmartControlVGA, null);
+						object value = propInfo.GetValue(CSmartControlSetting.getInstance().CSmartControlVGA, null);
 						CSmartControlSetting.getInstance().ValueSet(CSmartControlSetting.getInstance().CSmartControlVGA,
-							pro.Name, value, metroTrackBar.Value,
+							propInfo.Name, value, metroTrackBar.Value,
 							() =>
 							{
 								VGAmTrackBar__Ini(metroTrackBar, true);
@@ -1015,8 +1012,7 @@ namespace WFSmartControl.SmartControlUI
 				}
 				else
 				{
-					Byte ucPIPPBPTypeSupport = (byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PIPPBPTypeSupport;
-					String strPIPPBPTypeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ucPIPPBPTypeSupport.ToString("X2") + "(");
+					String strPIPPBPTypeSupport = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PIPPBPTypeSupport).ToString("X2") + "(");
 					LogManager.GetLogger(LOG_TAG).Info("PIPPBPTypeSupport = " + strPIPPBPTypeSupport);
 
 					if (DDCHelperAPI.judgeMornitorSupportOneCapabilites((Byte)CSDDCHelperLib.VCPCodeCmd.CSmartControlBRISALIOExtCmd.BRISALIOExtVCPOPCode_TP.PIPPBP) == false)
@@ -1079,31 +1075,31 @@ namespace WFSmartControl.SmartControlUI
 
 		private void PIPPBPEventIni()
 		{
-			foreach (Control contril in this.PIPPBPSizetableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPSizetableLayoutPanel.Controls)
 			{
-				contril.Click += new EventHandler(PIPPBPSizeRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPSizeRadioButton_Click);
 			}
 
-			foreach (Control contril in this.PIPPBPLocationtableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPLocationtableLayoutPanel.Controls)
 			{
 
 
-				contril.Click += new EventHandler(PIPPBPLocationRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPLocationRadioButton_Click);
 			}
 
 
-			foreach (Control contril in this.PIPPBPInputSourcetableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPInputSourcetableLayoutPanel.Controls)
 			{
 
 				
-				contril.Click += new EventHandler(PIPPBPInputSourceRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPInputSourceRadioButton_Click);
 			}
 
 
-			foreach (Control contril in this.PIPPBPModetableLayoutPanel.Controls)
+			foreach (Control control in this.PIPPBPModetableLayoutPanel.Controls)
 			{
 				
-				contril.Click += new EventHandler(PIPPBPModeRadioButton_Click);
+				control.Click += new EventHandler(PIPPBPModeRadioButton_Click);
 			}
 
 			this.PIPPBPbutton__Swap.Click += new EventHandler(PIPPBPbutton__Swap_Click);
@@ -1134,8 +1130,7 @@ namespace WFSmartControl.SmartControlUI
 				}));
 				return;
 			}
-			Byte ucInputSource = (byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource;
-			String PIPPBPInputSource = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ucInputSource.ToString("X2") + "(");
+			String PIPPBPInputSource = StringDeal.CapabilitesStringGetVCPString(DDCHelperAPI.stMonitorCapPackage_t.strCapabilites, ((byte)CSDDCHelperAPILib.VCPCodeCmd.CGMenuStdVCPCmd.eVCPOpCode_E.InputSource).ToString("X2") + "(");
 			if (string.IsNullOrEmpty(PIPPBPInputSource))
 			{
 				this.BeginInvoke(new Action(delegate ()
