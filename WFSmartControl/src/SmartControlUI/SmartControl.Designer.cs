@@ -1488,7 +1488,7 @@ namespace WFSmartControl.SmartControlUI
 
         private void NotifyIcon1_MouseClick(object sender, MouseEventArgs e)
         {
-            lock (xbcObjectLock)
+            lock (trayClickLock)
             {
                 #region   //SmartScreenLoop
 
@@ -1789,7 +1789,7 @@ namespace WFSmartControl.SmartControlUI
         }
         private void VersionCheckThread()
         {
-            lock (lzjObjectLockThread)
+            lock (versionCheckLock)
             {
                 #region //判断网络连接是否正常
                 if (!CInternet.IsConnected()) return;

@@ -51,7 +51,7 @@ namespace WFSmartControl.SmartControlUI
         private static         string         sScreenNameLM64    = "ScreenLM64";
         private static         string         sScreenCfg         = "Screen+.ini";
         private static         CIniFile       CIniFile_c         = new CIniFile(sSmartScreenPath + sScreenCfg);
-        private object                        xbcObjectLock      = new object();
+        private object                        trayClickLock      = new object();
         private                bool           isDeviceChange;
         private                bool           isRescan;
         private                bool           needRescanAgain;
@@ -61,7 +61,7 @@ namespace WFSmartControl.SmartControlUI
         private                Thread         threadGMenu_VersionCheck;
         private                WebClient      webClient          = new WebClient();
         private                Dictionary<string, string> dClientRequest = new Dictionary<string, string>();
-        private                object         lzjObjectLockThread= new object();
+        private                object         versionCheckLock   = new object();
         private                ManualResetEvent evtDownload;
         private                ManualResetEvent evtPerDonwload;
         private                WebClient clientDownload;

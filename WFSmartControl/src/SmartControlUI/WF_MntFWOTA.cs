@@ -48,7 +48,7 @@ namespace WFSmartControl.SmartControlUI
         private long nDownloadedTotal;
         private Thread threadProcDownload;
         public static bool G_bUpdateMNTFW = false;
-        private object lwObject = new object();
+        private object startISPLock = new object();
         #endregion
         #region 窗体控件
         private MetroButton MntFWOTAmButton__StartISP;
@@ -354,7 +354,7 @@ namespace WFSmartControl.SmartControlUI
         #region 烧录
         private void MntFWOTAmButton__StartISPIni()
         {
-            lock (lwObject)
+            lock (startISPLock)
             {
                 if (!string.IsNullOrEmpty(this.sHaveDownloadPackageVersion) && StringDeal.fnbVersionCompare(this.sHaveDownloadPackageVersion, this.stCurMonitorInfo_t.sVersion))
                 {
