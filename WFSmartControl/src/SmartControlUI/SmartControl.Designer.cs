@@ -1338,16 +1338,16 @@ namespace WFSmartControl.SmartControlUI
 
         public static int GetEnumIntValueByControlName(string EnumName, Type type)
         {
-            int b = -1;
+            int iIntValue = -1;
             try
             {
-                b = (int)Enum.Parse(type, EnumName);
+                iIntValue = (int)Enum.Parse(type, EnumName);
             }
             catch (Exception ex)
             {
                 LogManager.GetLogger(LOG_TAG).Error(ex);
             }
-            return b;
+            return iIntValue;
         }
 
         #region  TrayNotifyIcon
@@ -1380,13 +1380,13 @@ namespace WFSmartControl.SmartControlUI
         {
             if (sender is ToolStripMenuItem)
             {
-                var smallT = sender as ToolStripMenuItem;
+                var menuItem = sender as ToolStripMenuItem;
                 foreach (GMenuLang.Language_E Item in Enum.GetValues(typeof(GMenuLang.Language_E)))
                 {
                     try
                     {
                         string sName = Enum.GetName(typeof(GMenuLang.Language_E), Item);
-                        if (smallT.Name.Contains(sName))
+                        if (menuItem.Name.Contains(sName))
                         {
                             languageMenuItemChecked(sName.Replace("_", "-"));
                             break;
@@ -1588,21 +1588,21 @@ namespace WFSmartControl.SmartControlUI
                 LogManager.GetLogger(LOG_TAG).Error(ex);
             }
         }
-        public int displayGridChange(bool bnotifyClick, bool bUserSet, ToolStripMenuItem displayToolStripMenuItemTmp, string GridLayoutSetting = "GridLayoutSetting", string sGridIDTmp = "0")
+        public int displayGridChange(bool bnotifyClick, bool bUserSet, ToolStripMenuItem displayToolStripMenuItemTmp, string GridLayoutSetting = "GridLayoutSetting", string sNewGridID = "0")
         {
             try
             {
-                string sGridIDTemp = "0";
-                sGridIDTemp = CIniFile_c.ReadString("Settings", GridLayoutSetting, "0");
+                string sSavedGridID = "0";
+                sSavedGridID = CIniFile_c.ReadString("Settings", GridLayoutSetting, "0");
                 if (bUserSet)
                 {
-                    if (sGridIDTmp.Equals(sGridIDTemp))
-                        return Convert.ToInt32(sGridIDTemp);
-                    CIniFile_c.WriteString("Settings", GridLayoutSetting, sGridIDTmp);
+                    if (sNewGridID.Equals(sSavedGridID))
+                        return Convert.ToInt32(sSavedGridID);
+                    CIniFile_c.WriteString("Settings", GridLayoutSetting, sNewGridID);
                 }
                 else
                 {
-                    displayToolStripMenuItemCheck(sGridIDTemp, displayToolStripMenuItemTmp);
+                    displayToolStripMenuItemCheck(sSavedGridID, displayToolStripMenuItemTmp);
                 }
 
 
@@ -1639,16 +1639,16 @@ namespace WFSmartControl.SmartControlUI
         }
         private void displayToolStripMenuItemCheck(string sGridIDTmp, ToolStripMenuItem displayToolStripMenuItemTmp)
         {
-            foreach (ToolStripMenuItem disSub3 in displayToolStripMenuItemTmp.DropDownItems)
+            foreach (ToolStripMenuItem gridMenuItem in displayToolStripMenuItemTmp.DropDownItems)
             {
                 BeginInvoke(new Action(() =>
                 {
-                    disSub3.Checked = false;
-                    disSub3.Text = "";
-                    if (CToolClassLib.StrDeal.StringDeal.ControlValueAfterStrDiv(disSub3.Name, "__").Equals(sGridIDTmp))
+                    gridMenuItem.Checked = false;
+                    gridMenuItem.Text = "";
+                    if (CToolClassLib.StrDeal.StringDeal.ControlValueAfterStrDiv(gridMenuItem.Name, "__").Equals(sGridIDTmp))
                     {
-                        disSub3.Checked = true;
-                        disSub3.Text = "√";
+                        gridMenuItem.Checked = true;
+                        gridMenuItem.Text = "√";
                     }
                 }));
             }
@@ -1743,12 +1743,12 @@ namespace WFSmartControl.SmartControlUI
         {
             if (!(sender is ToolStripItem)) return;
             string sName = CToolClassLib.StrDeal.StringDeal.ControlValueAfterStrDiv((sender as ToolStripItem).Name, "__");
-            var task = GetEnumValue<CSystemLib.User32.DisplayConfig.DisplayConfigTopologyId>(sName);
-            if (CCWin.SkinControl.GeneralUtil.IsNull(task)) return;
-            CSmartControlSetting.getInstance().CSmartControlTray.MultiDisplay = task;
+            var topologyId = GetEnumValue<CSystemLib.User32.DisplayConfig.DisplayConfigTopologyId>(sName);
+            if (CCWin.SkinControl.GeneralUtil.IsNull(topologyId)) return;
+            CSmartControlSetting.getInstance().CSmartControlTray.MultiDisplay = topologyId;
             CSmartControlSetting.getInstance().CSmartControlSettingSaveXML();
             StripMenuItemCheckIni(toolStripMenuItem__MultiDisplay, CSmartControlSetting.getInstance().CSmartControlTray.MultiDisplay);
-            CSystemLib.User32.DisplayConfig.SetMonitorMode(task);
+            CSystemLib.User32.DisplayConfig.SetMonitorMode(topologyId);
         }
         public T GetEnumValue<T>(string EnumName)
         {
