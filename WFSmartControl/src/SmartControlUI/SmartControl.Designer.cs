@@ -1446,7 +1446,7 @@ namespace WFSmartControl.SmartControlUI
                     else if (f.Name == typeof(WF_Other).Name)
                     {
                         MultiLanguage.LoadLanguage(f, typeof(WF_Other), G_sFontFamily);
-                        (f as WF_Other).LoardLanguage();
+                        (f as WF_Other).LoadLanguage();
                     }
                 }
                

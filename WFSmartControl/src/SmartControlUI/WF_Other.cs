@@ -99,13 +99,13 @@ namespace WFSmartControl.SmartControlUI
             RemoteControltextBox__IPAddress.Text = CSmartControlSetting.getInstance(false).CSmartControlCfg.remoteControlIPAddress;
             RemoteControltextBox__Port.Text = CSmartControlSetting.getInstance(false).CSmartControlCfg.remoteControlPort;
             RemoteControlmCheckBox.Checked = RemoteControlService.RemoteControlState;
-            LoardLanguage();
+            LoadLanguage();
         }
 
         /// <summary>
         /// The texts that depend on the link's state, in the current UI language.
         /// </summary>
-        public void LoardLanguage()
+        public void LoadLanguage()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(WF_Other));
             RemoteControllabel__State.Text = resources.GetString(RemoteControlService.RemoteControlState ? "sConnected" : "sNotConnected");
@@ -120,7 +120,7 @@ namespace WFSmartControl.SmartControlUI
             if (RemoteControlmCheckBox.Enabled)
             {
                 RemoteControlmCheckBox.Checked = RemoteControlService.RemoteControlState;
-                LoardLanguage();
+                LoadLanguage();
             }
         }
 
@@ -130,7 +130,7 @@ namespace WFSmartControl.SmartControlUI
             await RemoteControlService.RemoteControlSwitchState(RemoteControlmCheckBox.Checked);
             RemoteControlmCheckBox.Checked = RemoteControlService.RemoteControlState;
             RemoteControlmCheckBox.Enabled = true;
-            LoardLanguage();
+            LoadLanguage();
         }
 
         /// <summary>
