@@ -213,8 +213,8 @@ namespace WFSmartControl.SmartControlUI
                     CSmartControlSetting.getInstance().COTAConfig.sMNTFWBinInPath = string.Empty;//置空，后面等待再次下载
                 }
 
-                long fCurVersion = Convert.ToInt32(StringDeal.getVersionFormat(this.stCurMonitorInfo_t.sVersion));
-                if (cOTAResponPackage.datas[0].version > fCurVersion)
+                long lCurVersion = Convert.ToInt32(StringDeal.getVersionFormat(this.stCurMonitorInfo_t.sVersion));
+                if (cOTAResponPackage.datas[0].version > lCurVersion)
 
                 {
                     this.sNewVersionName = cOTAResponPackage.datas[0].version.ToString();
@@ -381,15 +381,15 @@ namespace WFSmartControl.SmartControlUI
         public void fnISPFwUpdatBeginThread()
         {
             G_bUpdateMNTFW = true;
-            this.SetProcessBar(0, "ISP In Progress...");
+            this.SetProgressBar(0, "ISP In Progress...");
             if (ELRINOToolAPI.fnISPFwUpdatBegin() == 0)
             {
-                this.SetProcessBar(100, "ISP Success");
+                this.SetProgressBar(100, "ISP Success");
 
             }
             else
             {
-                this.SetProcessBar(0, "ISP Fail , Please Click:" + this.MntFWOTAmButton__StartISP.Text+" To ReStart");
+                this.SetProgressBar(0, "ISP Fail , Please Click:" + this.MntFWOTAmButton__StartISP.Text+" To ReStart");
             }
 
 
@@ -412,14 +412,14 @@ namespace WFSmartControl.SmartControlUI
             {
                 int iProgessValue = 0;
                 ELRINOToolAPI.fnGetCurProgressValue(ref iProgessValue);
-                this.SetProcessBar(iProgessValue, string.Empty);
+                this.SetProgressBar(iProgessValue, string.Empty);
             }
         }
         /// <summary>
         /// 进度条打印
         /// </summary>
         /// <param name="iCurrent"></param>
-        private void SetProcessBar(int iCurrent, string sISPInfoText)
+        private void SetProgressBar(int iCurrent, string sISPInfoText)
         {
             try
             {
