@@ -1811,9 +1811,7 @@ namespace WFSmartControl.SmartControlUI
 
                 #endregion
 
-                string request = CToolClassLib.StrDeal.CHttpStringDeal.stringAndVersus(dClientRequest);
-
-                requestAddr = string.Format("{0}{1}", requestAddr, request);
+                requestAddr = string.Format("{0}{1}", requestAddr, CToolClassLib.StrDeal.CHttpStringDeal.stringAndVersus(dClientRequest));
                 #region 接收数据
                 if (updateTheServerVersion(requestAddr))//判断服务器是否有版本
                 {

@@ -279,12 +279,10 @@ namespace WFSmartControl.SmartControlUI
             {
                 dynamic TValue = (T)Enum.Parse(typeof(T), Name);
 
-                List<string> Support = CToolClassLib.StrDeal.StringDeal.CapabilitesVCPValues(strSupport);
-
                 // Returns the first enum member, in declaration order, whose byte value is one of
                 // the values of the support entry. Returns default(T) when none is. T must be an
                 // enum whose values fit in a byte.
-                if (Support.Contains(((byte)TValue).ToString("X2")))
+                if (CToolClassLib.StrDeal.StringDeal.CapabilitesVCPValues(strSupport).Contains(((byte)TValue).ToString("X2")))
                 {
                     return TValue;
                 }
@@ -350,9 +348,7 @@ namespace WFSmartControl.SmartControlUI
             // Packs two bytes little-endian into the low 16 bits: HighValue is the low byte,
             // LowValue the next byte. Example: HighValue 0x05, LowValue 0x02 gives 0x0205 (517).
             // Values above 255 are truncated by the byte casts.
-            int SendValue = BitConverter.ToInt32(new byte[] { (byte)HighValue, (byte)LowValue, 0x00, 0x00 }, 0);
-
-            DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCode, SendValue);
+            DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCode, BitConverter.ToInt32(new byte[] { (byte)HighValue, (byte)LowValue, 0x00, 0x00 }, 0));
         }
 
         /// <summary>
@@ -375,9 +371,7 @@ namespace WFSmartControl.SmartControlUI
 
             LowValue = iValue;
             // Same packing as the other overload: HighValue 0x05, LowValue 0x02 gives 0x0205.
-            int SendValue = BitConverter.ToInt32(new byte[] { (byte)HighValue, (byte)LowValue, 0x00, 0x00 }, 0);
-
-            DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCode, SendValue);
+            DDCHelperAPI.setStandardDDCCIValue_CS(G_DisplayIDIndex, VCPCode, BitConverter.ToInt32(new byte[] { (byte)HighValue, (byte)LowValue, 0x00, 0x00 }, 0));
         }
 
         /// <summary>
