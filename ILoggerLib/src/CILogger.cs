@@ -21,26 +21,22 @@ namespace ILoggerLib
         {
             // log4net logger named after LOG_TAG's full type name, so every message carries the
             // calling type.
-            ILog logger = LogManager.GetLogger( LOG_TAG );
-            logger.Warn( message );
+            LogManager.GetLogger( LOG_TAG ).Warn( message );
         }
 
         public void LogDebug( Type LOG_TAG , object message )
         {
-            ILog logger = LogManager.GetLogger( LOG_TAG );
-            logger.Debug( message );            
+            LogManager.GetLogger( LOG_TAG ).Debug( message );
         }
 
         public void LogInfo( Type LOG_TAG, object message )
         {
-            ILog logger = LogManager.GetLogger( LOG_TAG );
-            logger.Info( message );
+            LogManager.GetLogger( LOG_TAG ).Info( message );
         }
 
         public void LogError( Type LOG_TAG, object message )
         {
-            ILog logger = LogManager.GetLogger( LOG_TAG );
-            logger.Error( message );
+            LogManager.GetLogger( LOG_TAG ).Error( message );
         }
     }
 }
