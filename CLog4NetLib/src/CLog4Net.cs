@@ -68,8 +68,7 @@ namespace CLog4NetLib
 
             // Still runs when the copy failed without an exception, so the startup entry goes to
             // an unconfigured repository.
-            log4net.ILog log = log4net.LogManager.GetLogger(LOG_TAG);
-            log.Info("Init Log4Net Pass:"+ System.Windows.Forms.Application.StartupPath );
+            log4net.LogManager.GetLogger(LOG_TAG).Info("Init Log4Net Pass:"+ System.Windows.Forms.Application.StartupPath );
             
         }
     }
